@@ -1,0 +1,168 @@
+using System;
+using Pritebex.Admin.Infrastructure.Config;
+using Pritebex.Admin.WCF.Services.Compres;
+using Pritebex.Admin.WCF.Services.EMail;
+using Pritebex.Admin.WCF.Services.Entitats;
+using Pritebex.Admin.WCF.Services.Estadistiques;
+using Pritebex.Admin.WCF.Services.Ofertes;
+using Pritebex.Admin.WCF.Services.TaulesBase;
+using Pritebex.Admin.WCF.Services.Usuaris;
+
+namespace Pritebex.Admin.Infrastructure.Factory
+{
+    /// <summary>
+    /// Builds WCF clients for the back-office services. Each client carries the current login user
+    /// and password as message credentials.
+    /// </summary>
+    public static class WcfFactory
+    {
+        /// <summary>
+        /// Credentials are read when the client is created, so a client made before the login
+        /// changes keeps the old user and password.
+        /// </summary>
+        public static EMailClient GetEMailClient()
+        {
+            // The first argument names the endpoint configuration in the application config and
+            // must match it there. The address from ConfigManager overrides the configured one.
+            return new EMailClient("WSHttpBinding_IEMail", ConfigManager.GetEndpointEmail())
+                {
+                    ClientCredentials =
+                        {
+                            UserName =
+                                {
+                                    UserName = ConfigManager.CurrentLoginUser,
+                                    Password = ConfigManager.CurrentLoginPassword
+                                }
+                        }
+                };
+        }
+
+        public static EntitatsClient GetEntitatsClient()
+        {
+            return new EntitatsClient("WSHttpBinding_IEntitats", ConfigManager.GetEndpointEntitats())
+            {
+                ClientCredentials =
+                {
+                    UserName =
+                        {
+                            UserName = ConfigManager.CurrentLoginUser,
+                            Password = ConfigManager.CurrentLoginPassword
+                        }
+                }
+            };
+        }
+
+        public static OfertesClient GetOfertesClient()
+        {
+            return new OfertesClient("WSHttpBinding_IOfertes", ConfigManager.GetEndpointOfertes())
+            {
+                ClientCredentials =
+                {
+                    UserName =
+                        {
+                            UserName = ConfigManager.CurrentLoginUser,
+                            Password = ConfigManager.CurrentLoginPassword
+                        }
+                }
+            };
+        }
+
+        public static TaulesBaseClient GetTaulesBaseClient()
+        {
+            return new TaulesBaseClient("WSHttpBinding_ITaulesBase", ConfigManager.GetEndpointTaulesBase())
+                {
+                    ClientCredentials =
+                        {
+                            UserName =
+                                {
+                                    UserName = ConfigManager.CurrentLoginUser,
+                                    Password = ConfigManager.CurrentLoginPassword
+                                }
+                        }
+                };
+        }
+
+        public static UsuarisClient GetUsuarisClient()
+        {
+            return new UsuarisClient("WSHttpBinding_IUsuaris", ConfigManager.GetEndpointUsuaris())
+                {
+                    ClientCredentials =
+                        {
+                            UserName =
+                                {
+                                    UserName = ConfigManager.CurrentLoginUser,
+                                    Password = ConfigManager.CurrentLoginPassword
+                                }
+                        }
+                };
+        }
+
+        public static CompresClient GetCompresClient()
+        {
+            return new CompresClient("WSHttpBinding_ICompres", ConfigManager.GetEndpointCompres())
+                {
+                    ClientCredentials =
+                        {
+                            UserName =
+                                {
+                                    UserName = ConfigManager.CurrentLoginUser,
+                                    Password = ConfigManager.CurrentLoginPassword
+                                }
+                        }
+                };
+        }
+
+        public static EstadistiquesClient GetEstadistiquesClient()
+        {
+            return new EstadistiquesClient("WSHttpBinding_IEstadistiques", ConfigManager.GetEndpointEstadistiques())
+                {
+                    ClientCredentials =
+                        {
+                            UserName =
+                                {
+                                    UserName = ConfigManager.CurrentLoginUser,
+                                    Password = ConfigManager.CurrentLoginPassword
+                                }
+                        }
+                };
+        }
+
+        /// <summary>
+        /// Tests a user name and password against the server at baseUrl by making one categories
+        /// lookup. Returns true only when that call completes with a non-null list. It never
+        /// throws.
+        /// </summary>
+        public static bool CheckCredentials(string baseUrl, string userName, string password)
+        {
+            var result = false;
+
+            try
+            {
+                var uri = new Uri(baseUrl);
+                var endpoint = string.Format("{0}://{1}{2}{3}", uri.Scheme, uri.Authority, uri.LocalPath,
+                                             "/Services/TaulesBase.svc/TaulesBase");
+                
+                var wcf = new TaulesBaseClient("WSHttpBinding_ITaulesBase", endpoint);
+
+                // These credentials are the ones under test, not the stored login, so the check
+                // can run before ConfigManager holds a user.
+                wcf.ClientCredentials.UserName.UserName = userName;
+                wcf.ClientCredentials.UserName.Password = password;
+
+                var llistaCategories = wcf.GetLlistaCategories();
+
+                // A call that succeeds but returns null still counts as a failed login.
+                result = (llistaCategories != null);
+            }
+            catch (Exception)
+            {
+                // Any failure ends up here and reads as bad credentials: a malformed or null
+                // address, an unreachable server, or a rejected login. Callers cannot tell these
+                // apart.
+                result = false;
+            }
+
+            return result;
+        }
+    }
+}

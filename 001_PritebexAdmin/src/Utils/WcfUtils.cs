@@ -1,0 +1,117 @@
+namespace Pritebex.Admin.Utils
+{
+    using Entities.Alimentacio;
+    using Entities.Zona;
+    using Pritebex.Admin.Entities.Espais;
+    using Pritebex.Admin.Entities.Gestio;
+    using Pritebex.Admin.Entities.Taules;
+    using Pritebex.Admin.Forms.Admin;
+    using Pritebex.Admin.Infrastructure.Factory;
+    using Pritebex.Admin.Resources;
+    using Pritebex.Admin.WCF.Services.Rifa;
+    using Pritebex.Admin.WCF.Services.TaulesBase;
+    using Resources;
+    using System;
+    using WCF.Services.BilloKent;
+    using WCF.Services.Espais;
+    using WCF.Services.Taules;
+
+    /// <summary>
+    /// Loads lookup tables from the remote service; on failure it shows an error and returns an
+    /// empty array, never null from the catch.
+    /// </summary>
+    public static class WcfUtils
+    {
+        //TAULES BASE
+        public static ItemIdDescripcio[] GetProvincies()
+        {
+            TaulesBaseClient client = null;
+            ItemIdDescripcio[] items = null;
+
+            // Only FaultException is caught here, so communication or timeout errors propagate to
+            // the caller, unlike the other two loaders.
+            try
+            {
+                client = WcfFactory.GetTaulesBaseClient();
+                items = client.GetLlistaProvincies();
+
+            }
+            catch (System.ServiceModel.FaultException ex)
+            {
+                FormUtils.MissatgeError(CommonResources.ErrorsCarregaProvincies + "\n" + ex.Message);
+                // Returning an empty array lets callers bind a list without a null check.
+                return new ItemIdDescripcio[0];
+            }
+            finally
+            {
+                // Close runs even after a failure; client stays null if the factory itself threw.
+                if (client != null)
+                {
+                    client.Close();
+                }
+            }
+
+            return items;
+        }
+
+        /// <summary>
+        /// Catches every exception, so a failed load always yields an empty array with a message.
+        /// </summary>
+        public static ItemIdDescripcio[] GetPoblacionsByIdProvincia(int idProvincia)
+        {
+            TaulesBaseClient client = null;
+            ItemIdDescripcio[] items = null;
+
+            try
+            {
+                client = WcfFactory.GetTaulesBaseClient();
+                items = client.GetLlistaPoblacionsByProvincia(idProvincia);
+
+            }
+            catch (Exception ex)
+            {
+                FormUtils.MissatgeError(CommonResources.ErrorsCarregaPoblacions + "\n" + ex.Message);
+                return new ItemIdDescripcio[0];
+            }
+            finally
+            {
+                if (client != null)
+                {
+                    client.Close();
+                }
+            }
+
+            return items;
+        }
+
+        /// <summary>
+        /// Same pattern as the towns loader, with the categories error message.
+        /// </summary>
+        public static ItemIdDescripcio[] GetCategories()
+        {
+            TaulesBaseClient client = null;
+            ItemIdDescripcio[] items = null;
+
+            try
+            {
+                client = WcfFactory.GetTaulesBaseClient();
+                items = client.GetLlistaCategories();
+
+            }
+            catch (Exception ex)
+            {
+                FormUtils.MissatgeError(CommonResources.ErrorCarregaCategories + "\n" + ex.Message);
+                return new ItemIdDescripcio[0];
+            }
+            finally
+            {
+                if (client != null)
+                {
+                    client.Close();
+                }
+            }
+
+            return items;
+        }
+    }
+}

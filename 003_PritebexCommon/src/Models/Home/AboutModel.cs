@@ -1,0 +1,7 @@
+namespace Pritebex.Common.Models.Home
+{
+    public class AboutModel
+    {
+        public string TextAboutUs { get; set; }
+    }
+}
