@@ -29,6 +29,8 @@ namespace Pritebex.Common.Domain.Entities
         public virtual Usuari Usuari { get; set; }
         public virtual DateTime DataCompra { get; set; }
         public virtual string CodiDevolucio { get; set; }
+        public virtual decimal PreuBase { get; set; }
+        public virtual decimal PreuCompra { get; set; }
         #endregion
     }
 }

@@ -1,5 +1,6 @@
 namespace Pritebex.Common.Domain.Entities
 {
+    using System;
     using Pritebex.Common.Infrastructure.Entity;
 
     /// <summary>

@@ -5,8 +5,6 @@ namespace Pritebex.Common.Models.Account
     using System.ComponentModel.DataAnnotations;
     using System.Web.Mvc;
     using Pritebex.Common.Constants;
-    using Pritebex.Common.Infrastructure.Attributes;
-    using Pritebex.Common.Infrastructure.Model;
     using Pritebex.Common.Models.Common;
     using Pritebex.Common.Models.Profile;
     using Pritebex.Common.Resources;

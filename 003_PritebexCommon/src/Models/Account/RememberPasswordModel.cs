@@ -25,7 +25,7 @@ namespace Pritebex.Common.Models.Account
 
         [DataType(DataType.Password)]
         [Display(Name = "ConfirmNewPassword", ResourceType = typeof(CommonFields))]
-        [Compare("NouPassword", ErrorMessageResourceName = "ParaulesClauDiferents", ErrorMessageResourceType = typeof(CommonErrors))]
+        [System.Web.Mvc.Compare("NouPassword", ErrorMessageResourceName = "ParaulesClauDiferents", ErrorMessageResourceType = typeof(CommonErrors))]
         public string NouPasswordConfirm { get; set; }
     }
 }

@@ -3,7 +3,6 @@ namespace Pritebex.Common.Models.Browse
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using Pritebex.Common.Infrastructure;
-    using Pritebex.Common.Infrastructure.Model;
     using Pritebex.Common.Models.Common;
     using Pritebex.Common.Models.Oferta;
     using Pritebex.Common.Resources;
