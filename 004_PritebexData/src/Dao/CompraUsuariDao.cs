@@ -93,8 +93,8 @@ namespace Pritebex.Data.Dao
                 Oferta oferta = ofertaDAO.GetById(idOferta);
 
                 CompraUsuari compraUsuari = new CompraUsuari();
-                // The user is referenced only by id, without loading it from the database.
-                compraUsuari.Usuari = new Usuari(idUsuari);
+                // The user is loaded too: the purchase mails read its name and NIF from this same session.
+                compraUsuari.Usuari = DaoFactory.GetDao<IUsuariDao>().GetById(idUsuari);
                 compraUsuari.Oferta = oferta;
                 compraUsuari.DataCompra = DateTime.Now;
                 // The prices are copied at the moment of purchase, so later changes to the offer

@@ -181,7 +181,7 @@ namespace Pritebex.Manager.Manager
                 foreach (CategoriaUsuari cat in entity.CategoriesUsuari)
                 {
                     var cq = categories;
-                    if (cq.Where(c => c.IdCategoria == cat.Id).Count() == 0)
+                    if (cq.Where(c => c.IdCategoria == cat.Categoria.Id).Count() == 0)
                     {
                         catUsuariDao.Delete(cat);
                     }
@@ -190,7 +190,7 @@ namespace Pritebex.Manager.Manager
                 foreach (ItemLlistaCategories item in categories)
                 {
                     IList<CategoriaUsuari> cq = entity.CategoriesUsuari;
-                    if (cq.Where(c => c.Id == item.IdCategoria).Count() == 0)
+                    if (cq.Where(c => c.Categoria.Id == item.IdCategoria).Count() == 0)
                     {
                         CategoriaUsuari cat = new CategoriaUsuari();
                         cat.Usuari = entity;
