@@ -1,8 +1,22 @@
 #!/usr/bin/env bash
-# Compila tota la solució i executa totes les proves amb Mono.
+# Compila tota la solució, crea de nou la base de dades, engega els serveis que fan servir les proves
+# i executa totes les proves amb Mono.
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build Pritebex.slnx -nologo -v q
+bash 004_PritebexData/sql/crear-bd.sh --de-nou
+
+# Serveis WCF a 127.0.0.1:8081 (stubs/iis.sh fa de IIS)
+bash stubs/iis.sh 005_PritebexWCF 8081 > /tmp/pritebex-wcf.log 2>&1 &
+trap 'kill $(jobs -p) 2>/dev/null || true' EXIT
+esperar() {
+    for _ in $(seq 120); do
+        [ "$(curl -s -o /dev/null -w '%{http_code}' "$1")" = 200 ] && return 0
+        sleep 1
+    done
+    echo "No respon: $1" >&2; return 1
+}
+esperar http://127.0.0.1:8081/Services/TaulesBase.svc
+
 RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.4.1/tools/net472/xunit.console.exe"
-bash 004_PritebexData/sql/crear-bd.sh
 mono "$RUNNER" tests/Pritebex.Tests/bin/Debug/Pritebex.Tests.dll -parallel none

@@ -32,6 +32,7 @@ namespace Pritebex.WCF.Infrastructure.Behavior
                 op.CallContextInitializers
                     .Add(new NHibernateWCFSessionModule());
             }
+            endpointDispatcher.ChannelDispatcher.ErrorHandlers.Add(new NHibernateWcfErrorHandler());
         }
 
         public void Validate(ServiceEndpoint endpoint)
