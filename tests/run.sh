@@ -18,5 +18,11 @@ esperar() {
 }
 esperar http://127.0.0.1:8081/Services/TaulesBase.svc
 
+# Pantalla virtual per al programa d'administració
+if [ -z "${DISPLAY:-}" ]; then
+    Xvfb :99 -screen 0 1280x900x24 > /tmp/pritebex-xvfb.log 2>&1 &
+    export DISPLAY=:99
+fi
+
 RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.4.1/tools/net472/xunit.console.exe"
 mono "$RUNNER" tests/Pritebex.Tests/bin/Debug/Pritebex.Tests.dll -parallel none

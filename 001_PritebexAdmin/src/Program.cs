@@ -6,10 +6,6 @@ namespace Pritebex.Admin
     using Forms.Admin;
     using Infrastructure.Config;
     using Utils;
-    using Pritebex.Admin.Forms.Taules.Dreta;
-    using Pritebex.Admin.Forms.Taules;
-    using Pritebex.Admin.Forms.EspaiCircuit;
-    using Pritebex.Admin.Infrastructure.Cache;
 
     /// <summary>
     /// Entry point: asks for a server address and credentials, stores them in the configuration,
@@ -23,6 +19,12 @@ namespace Pritebex.Admin
         [STAThread]
         private static void Main()
         {
+            // Sota Mono, el client HTTP de vegades no rep el "100 Continue" i la crida al servei es queda esperant fins
+            // que s'esgota el temps: les peticions s'envien senceres sense esperar-lo.
+            System.Net.ServicePointManager.Expect100Continue = false;
+            // Sota Mono, el client WCF torna la resposta pel context de sincronització del fil de la interfície, que
+            // l'està esperant: sense aquest context les crides no es bloquegen fins que s'esgota el temps.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

@@ -114,6 +114,7 @@ namespace Pritebex.Admin.Forms
             // 
             // btnInformeSeguent
             // 
+            this.btnInformeSeguent.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnInformeSeguent.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnInformeSeguent.Location = new System.Drawing.Point(202, 2);
             this.btnInformeSeguent.Name = "btnInformeSeguent";

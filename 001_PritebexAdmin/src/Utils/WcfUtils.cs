@@ -1,20 +1,13 @@
 namespace Pritebex.Admin.Utils
 {
-    using Entities.Alimentacio;
-    using Entities.Zona;
-    using Pritebex.Admin.Entities.Espais;
-    using Pritebex.Admin.Entities.Gestio;
-    using Pritebex.Admin.Entities.Taules;
     using Pritebex.Admin.Forms.Admin;
     using Pritebex.Admin.Infrastructure.Factory;
     using Pritebex.Admin.Resources;
-    using Pritebex.Admin.WCF.Services.Rifa;
+    using Pritebex.Admin.WCF.Services.Entitats;
     using Pritebex.Admin.WCF.Services.TaulesBase;
     using Resources;
     using System;
-    using WCF.Services.BilloKent;
-    using WCF.Services.Espais;
-    using WCF.Services.Taules;
+    using System.ServiceModel;
 
     /// <summary>
     /// Loads lookup tables from the remote service; on failure it shows an error and returns an
@@ -112,6 +105,52 @@ namespace Pritebex.Admin.Utils
             }
 
             return items;
+        }
+
+        /// <summary>
+        /// Empreses que troba la cerca d'entitats pel nom indicat (buit si no n'hi ha o si la cerca falla)
+        /// </summary>
+        public static ItemLlistaEmpreses[] GetEmpreses(string nom)
+        {
+            ItemLlistaEmpreses[] items = new ItemLlistaEmpreses[0];
+            Crida(WcfFactory.GetEntitatsClient, c => items = c.ConsultarEntitats(new ParamsSearchEmpreses { Nom = nom }), CommonResources.ErrorsCarregar);
+            return items;
+        }
+
+        /// <summary>
+        /// Fa una crida al servei amb un client nou, que es tanca després. Un error del servei es mostra amb el seu
+        /// missatge i qualsevol altre error amb el missatge indicat.
+        /// </summary>
+        /// <returns>TRUE si la crida ha acabat bé</returns>
+        public static bool Crida<TClient>(Func<TClient> nouClient, Action<TClient> crida, string missatgeError) where TClient : class, ICommunicationObject
+        {
+            TClient client = null;
+            try
+            {
+                client = nouClient();
+                crida(client);
+                return true;
+            }
+            catch (FaultException ex)
+            {
+                FormUtils.MissatgeError(ex.Message);
+            }
+            catch (Exception ex)
+            {
+                FormUtils.MissatgeError(missatgeError + "\n" + ex.Message);
+            }
+            finally
+            {
+                if (client != null && client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                }
+                else if (client != null)
+                {
+                    client.Close();
+                }
+            }
+            return false;
         }
     }
 }

@@ -1,0 +1,74 @@
+using System.Linq;
+using System.Windows.Forms;
+using Pritebex.Admin.Resources;
+using Pritebex.Admin.WCF.Services.TaulesBase;
+
+namespace Pritebex.Admin.Utils
+{
+    /// <summary>
+    /// Missatges a l'usuari comuns a totes les pantalles
+    /// </summary>
+    public static class FormUtils
+    {
+        /// <summary>
+        /// Mostra un missatge d'error
+        /// </summary>
+        public static void MissatgeError(string missatge)
+        {
+            MessageBox.Show(missatge, CommonResources.WarnAdvertenciaApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
+        /// Mostra un missatge d'informació
+        /// </summary>
+        public static void MissatgeInfo(string missatge)
+        {
+            MessageBox.Show(missatge, CommonResources.Informacio, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// Demana confirmació a l'usuari
+        /// </summary>
+        /// <returns>TRUE si l'usuari confirma</returns>
+        public static bool MissatgeConfirmacio(string missatge)
+        {
+            return MessageBox.Show(missatge, CommonResources.WarnAdvertenciaApp, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+        }
+
+        /// <summary>
+        /// Omple un desplegable amb una llista d'elements amb identificador (Id) i descripció
+        /// </summary>
+        public static void CarregarCombo(ComboBox combo, object[] items, string membreDescripcio = "Descripcio")
+        {
+            combo.DisplayMember = membreDescripcio;
+            combo.ValueMember = "Id";
+            combo.DataSource = items;
+        }
+
+        /// <summary>
+        /// Identificador de l'element triat en un desplegable, o 0 si no n'hi ha cap
+        /// </summary>
+        public static int IdSeleccionat(ComboBox combo)
+        {
+            return combo.SelectedValue is int ? (int)combo.SelectedValue : 0;
+        }
+
+        /// <summary>
+        /// Omple una llista de caselles amb les categories (sense la fila inicial d'identificador 0)
+        /// </summary>
+        public static void CarregarLlista(CheckedListBox llista, ItemIdDescripcio[] items)
+        {
+            llista.DisplayMember = "Descripcio";
+            llista.Items.Clear();
+            llista.Items.AddRange(items.Where(i => i.Id > 0).ToArray());
+        }
+
+        /// <summary>
+        /// Identificadors dels elements marcats en una llista de caselles
+        /// </summary>
+        public static int[] IdsMarcats(CheckedListBox llista)
+        {
+            return llista.CheckedItems.Cast<ItemIdDescripcio>().Select(i => i.Id).ToArray();
+        }
+    }
+}
