@@ -18,6 +18,15 @@ esperar() {
 }
 esperar http://127.0.0.1:8081/Services/TaulesBase.svc
 
+# Servidor SMTP de les proves a 127.0.0.1:2525, on apunten els paràmetres SMTP_* (tests/Pritebex.Tests/Web/correus.py):
+# desa a /tmp/pritebex-correus els correus del domini correu.prova i refusa els altres
+rm -rf /tmp/pritebex-correus
+PYTHONPATH=tests/Pritebex.Tests/Web /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c correus.Correus /tmp/pritebex-correus correu.prova > /tmp/pritebex-smtp.log 2>&1 &
+for _ in $(seq 30); do (: < /dev/tcp/127.0.0.1/2525) 2>/dev/null && break; sleep 1; done
+# Lloc web a 127.0.0.1:8082
+bash stubs/iis.sh 006_PritebexWeb 8082 > /tmp/pritebex-web.log 2>&1 &
+esperar http://127.0.0.1:8082/Account/LogOn
+
 # Pantalla virtual per al programa d'administració
 if [ -z "${DISPLAY:-}" ]; then
     Xvfb :99 -screen 0 1280x900x24 > /tmp/pritebex-xvfb.log 2>&1 &

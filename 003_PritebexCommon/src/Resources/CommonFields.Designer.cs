@@ -388,6 +388,15 @@ namespace Pritebex.Common.Resources {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Contrasenya actual.
+        /// </summary>
+        public static string OldPassword {
+            get {
+                return ResourceManager.GetString("OldPassword", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Ordenació.
         /// </summary>
         public static string Ordenacio {

@@ -1,6 +1,5 @@
 using Pritebex.Common.Exceptions;
 using Pritebex.Common.Interfaces.Manager;
-using Pritebex.Common.Models.Menu;
 using Pritebex.Manager.Infrastructure.Factory;
 using Pritebex.Web.Infrastructure.Controllers;
 using System.Web.Mvc;

@@ -7,7 +7,6 @@ using Pritebex.Common.Constants;
 using Pritebex.Common.Exceptions;
 using Pritebex.Common.Interfaces.Manager;
 using Pritebex.Common.Models.Account;
-using Pritebex.Common.Models.Menu;
 using Pritebex.Common.Models.Profile;
 using Pritebex.Common.Models.Users;
 using Pritebex.Manager.Infrastructure.Factory;

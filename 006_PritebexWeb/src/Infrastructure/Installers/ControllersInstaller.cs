@@ -2,7 +2,6 @@ using System.Web.Mvc;
 using Castle.MicroKernel.Registration;
 using Castle.MicroKernel.SubSystems.Configuration;
 using Castle.Windsor;
-using Pritebex.Manager.Infrastructure.Windsor;
 
 namespace Pritebex.Web.Infrastructure.Installers
 {
