@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using Pritebex.Admin.Resources;
@@ -69,6 +70,31 @@ namespace Pritebex.Admin.Utils
         public static int[] IdsMarcats(CheckedListBox llista)
         {
             return llista.CheckedItems.Cast<ItemIdDescripcio>().Select(i => i.Id).ToArray();
+        }
+
+        /// <summary>
+        /// Mostra el resultat d'una cerca a la graella, amb la columna d'identificador amagada (si se n'indica una), i
+        /// avisa si no hi ha cap registre
+        /// </summary>
+        public static void MostrarResultat(DataGridView graella, object[] resultat, string columnaId, bool avisarSiBuit)
+        {
+            graella.DataSource = resultat;
+            if (columnaId != null)
+            {
+                graella.Columns[columnaId].Visible = false;
+            }
+            if (resultat.Length == 0 && avisarSiBuit)
+            {
+                MissatgeInfo(CommonResources.InfoNoRegistres);
+            }
+        }
+
+        /// <summary>
+        /// Identificadors dels elements de les files seleccionades d'una graella
+        /// </summary>
+        public static int[] IdsSeleccionats<T>(DataGridView graella, Func<T, int> id)
+        {
+            return graella.SelectedRows.Cast<DataGridViewRow>().Select(r => id((T)r.DataBoundItem)).ToArray();
         }
     }
 }

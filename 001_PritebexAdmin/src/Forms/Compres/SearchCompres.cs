@@ -56,11 +56,7 @@ namespace Pritebex.Admin.Forms.Compres
             ItemLlistaCompres[] resultat = null;
             if (WcfUtils.Crida(WcfFactory.GetCompresClient, c => resultat = c.ConsultarCompres(parametres), CommonResources.ErrorsCarregar))
             {
-                gridResultats.DataSource = resultat;
-                if (resultat.Length == 0)
-                {
-                    FormUtils.MissatgeInfo(CommonResources.InfoNoRegistres);
-                }
+                FormUtils.MostrarResultat(gridResultats, resultat, null, true);
             }
         }
 

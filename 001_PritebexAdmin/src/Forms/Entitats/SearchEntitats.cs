@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using Pritebex.Admin.Entities.Menu;
 using Pritebex.Admin.Infrastructure.Events;
@@ -52,12 +51,13 @@ namespace Pritebex.Admin.Forms.Entitats
                     MostrarDetall(0);
                     break;
                 case COMMAND_EDITAR:
-                    if (gridResultats.SelectedRows.Count != 1)
+                    int[] seleccionats = FormUtils.IdsSeleccionats<ItemLlistaEmpreses>(gridResultats, i => i.Id);
+                    if (seleccionats.Length != 1)
                     {
                         FormUtils.MissatgeError(CommonResources.SeleccioniUnElement);
                         return;
                     }
-                    MostrarDetall(((ItemLlistaEmpreses)gridResultats.SelectedRows[0].DataBoundItem).Id);
+                    MostrarDetall(seleccionats[0]);
                     break;
                 case COMMAND_ESBORRAR:
                     Esborrar();
@@ -91,12 +91,7 @@ namespace Pritebex.Admin.Forms.Entitats
             {
                 return;
             }
-            gridResultats.DataSource = resultat;
-            gridResultats.Columns["Id"].Visible = false;
-            if (resultat.Length == 0 && avisarSiBuit)
-            {
-                FormUtils.MissatgeInfo(CommonResources.InfoNoRegistres);
-            }
+            FormUtils.MostrarResultat(gridResultats, resultat, "Id", avisarSiBuit);
         }
 
         private void MostrarDetall(int idEmpresa)
@@ -109,7 +104,8 @@ namespace Pritebex.Admin.Forms.Entitats
 
         private void Esborrar()
         {
-            if (gridResultats.SelectedRows.Count == 0)
+            int[] ids = FormUtils.IdsSeleccionats<ItemLlistaEmpreses>(gridResultats, i => i.Id);
+            if (ids.Length == 0)
             {
                 FormUtils.MissatgeError(CommonResources.SeleccioniElement);
                 return;
@@ -118,7 +114,6 @@ namespace Pritebex.Admin.Forms.Entitats
             {
                 return;
             }
-            int[] ids = gridResultats.SelectedRows.Cast<DataGridViewRow>().Select(r => ((ItemLlistaEmpreses)r.DataBoundItem).Id).ToArray();
             if (WcfUtils.Crida(WcfFactory.GetEntitatsClient, c => c.EsborrarEmpreses(ids), CommonResources.ErrorsGuardar))
             {
                 FormUtils.MissatgeInfo(CommonResources.InfoRegistreEliminat);

@@ -50,12 +50,13 @@ namespace Pritebex.Admin.Forms.Ofertes
                     MostrarDetall(0);
                     break;
                 case COMMAND_EDITAR:
-                    if (gridResultats.SelectedRows.Count != 1)
+                    int[] seleccionats = FormUtils.IdsSeleccionats<ItemLlistaOfertes>(gridResultats, i => i.IdOferta);
+                    if (seleccionats.Length != 1)
                     {
                         FormUtils.MissatgeError(CommonResources.SeleccioniUnElement);
                         return;
                     }
-                    MostrarDetall(((ItemLlistaOfertes)gridResultats.SelectedRows[0].DataBoundItem).IdOferta);
+                    MostrarDetall(seleccionats[0]);
                     break;
             }
         }
@@ -94,12 +95,7 @@ namespace Pritebex.Admin.Forms.Ofertes
             {
                 return;
             }
-            gridResultats.DataSource = resultat;
-            gridResultats.Columns["IdOferta"].Visible = false;
-            if (resultat.Length == 0 && avisarSiBuit)
-            {
-                FormUtils.MissatgeInfo(CommonResources.InfoNoRegistres);
-            }
+            FormUtils.MostrarResultat(gridResultats, resultat, "IdOferta", avisarSiBuit);
         }
 
         private void MostrarDetall(int idOferta)

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using Pritebex.Admin.Entities.Menu;
 using Pritebex.Admin.Infrastructure.Events;
@@ -53,12 +52,13 @@ namespace Pritebex.Admin.Forms.Usuaris
                     MostrarDetall(0);
                     break;
                 case COMMAND_EDITAR:
-                    if (gridResultats.SelectedRows.Count != 1)
+                    int[] seleccionats = FormUtils.IdsSeleccionats<ItemLlistaUsuaris>(gridResultats, i => i.IdUsuari);
+                    if (seleccionats.Length != 1)
                     {
                         FormUtils.MissatgeError(CommonResources.SeleccioniUnElement);
                         return;
                     }
-                    MostrarDetall(((ItemLlistaUsuaris)gridResultats.SelectedRows[0].DataBoundItem).IdUsuari);
+                    MostrarDetall(seleccionats[0]);
                     break;
                 case COMMAND_ESBORRAR:
                     Esborrar();
@@ -95,12 +95,7 @@ namespace Pritebex.Admin.Forms.Usuaris
             {
                 return;
             }
-            gridResultats.DataSource = resultat;
-            gridResultats.Columns["IdUsuari"].Visible = false;
-            if (resultat.Length == 0 && avisarSiBuit)
-            {
-                FormUtils.MissatgeInfo(CommonResources.InfoNoRegistres);
-            }
+            FormUtils.MostrarResultat(gridResultats, resultat, "IdUsuari", avisarSiBuit);
         }
 
         private void MostrarDetall(int idUsuari)
@@ -113,7 +108,8 @@ namespace Pritebex.Admin.Forms.Usuaris
 
         private void Esborrar()
         {
-            if (gridResultats.SelectedRows.Count == 0)
+            int[] ids = FormUtils.IdsSeleccionats<ItemLlistaUsuaris>(gridResultats, i => i.IdUsuari);
+            if (ids.Length == 0)
             {
                 FormUtils.MissatgeError(CommonResources.SeleccioniElement);
                 return;
@@ -122,7 +118,6 @@ namespace Pritebex.Admin.Forms.Usuaris
             {
                 return;
             }
-            int[] ids = gridResultats.SelectedRows.Cast<DataGridViewRow>().Select(r => ((ItemLlistaUsuaris)r.DataBoundItem).IdUsuari).ToArray();
             if (WcfUtils.Crida(WcfFactory.GetUsuarisClient, c => c.EsborrarUsuaris(ids), CommonResources.ErrorsGuardar))
             {
                 FormUtils.MissatgeInfo(CommonResources.InfoRegistreEliminat);
