@@ -53,13 +53,18 @@ namespace Pritebex.Tests.Admin
             var graella = Ui.Control<DataGridView>(pantalla, "gridParametres");
             try
             {
+                // Com l'usuari: la primera vegada que es mostra, edita la cel·la Valor amb el seu control d'edició
                 Ui.Fer(() =>
                 {
+                    Assert.False(graella.Columns["Id"].Visible);
                     var fila = graella.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Codi"].Value == CommonConstants.PARAM_SMTP_PORT);
-                    fila.Cells["Valor"].Value = "2526";
+                    graella.CurrentCell = fila.Cells["Valor"];
+                    Assert.True(graella.BeginEdit(true));
+                    graella.EditingControl.Text = "2526";
+                    Assert.True(graella.EndEdit());
                 });
                 Ui.Fer(() => pantalla.ExecuteCommand(GestioParametres.COMMAND_GUARDAR));
-            Assert.Equal(new[] { CommonResources.InfoDadesGuardades }, Ui.Missatges());
+                Assert.Equal(new[] { CommonResources.InfoDadesGuardades }, Ui.Missatges());
                 Assert.Equal("2526", Crida.Fer(() => manager.GetParamValueByCodi(CommonConstants.PARAM_SMTP_PORT)));
             }
             finally

@@ -29,6 +29,15 @@ namespace Pritebex.Admin.Forms.Admin
         public GestioParametres()
         {
             InitializeComponent();
+            // Mono genera les columnes de només lectura, i de nou quan la pantalla es mostra: es configuren cada vegada que
+            // acaba l'enllaç de dades
+            gridParametres.DataBindingComplete += (s, e) =>
+            {
+                gridParametres.Columns["Id"].Visible = false;
+                gridParametres.Columns["Codi"].ReadOnly = true;
+                gridParametres.Columns["Descripcio"].ReadOnly = true;
+                gridParametres.Columns["Valor"].ReadOnly = false;
+            };
             Carregar();
         }
 
@@ -61,9 +70,6 @@ namespace Pritebex.Admin.Forms.Admin
             }
             valorsCarregats = parametres.ToDictionary(p => p.Id, p => p.Valor);
             gridParametres.DataSource = parametres;
-            gridParametres.Columns["Id"].Visible = false;
-            gridParametres.Columns["Codi"].ReadOnly = true;
-            gridParametres.Columns["Descripcio"].ReadOnly = true;
         }
     }
 }
