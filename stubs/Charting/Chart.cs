@@ -78,7 +78,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
     }
 
     /// <summary>
-    /// Gràfic de columnes: una columna per punt de la primera sèrie, amb el valor a sobre i la data a sota
+    /// Gràfic de columnes: una columna per punt de la primera sèrie (cap avall si és negatiu), amb el valor a l'extrem i la
+    /// data a sota
     /// </summary>
     public class Chart : Control, ISupportInitialize
     {
@@ -103,25 +104,26 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
             Series serie = Series[0];
             int punts = serie.Points.Count;
-            double maxim = 1;
-            foreach (DataPoint p in serie.Points) maxim = Math.Max(maxim, p.YValues[0]);
+            double maxim = 1, minim = 0;
+            foreach (DataPoint p in serie.Points) { maxim = Math.Max(maxim, p.YValues[0]); minim = Math.Min(minim, p.YValues[0]); }
 
             int textH = Font.Height;
             float amplada = (float)(Width - 10) / punts;
-            float alcada = Height - 3 * textH - 10;
+            float alcada = Height - 4 * textH - 10;
+            float zero = 5 + textH + (float)(maxim / (maxim - minim) * alcada);
             using (Brush fons = new SolidBrush(serie.Color))
             using (Pen vora = new Pen(serie.BorderColor))
             {
                 for (int i = 0; i < punts; i++)
                 {
                     DataPoint p = serie.Points[i];
-                    float h = (float)(p.YValues[0] / maxim * alcada);
-                    RectangleF columna = new RectangleF(5 + i * amplada + amplada * 0.15f, 5 + textH + alcada - h, amplada * 0.7f, h);
+                    float h = (float)(p.YValues[0] / (maxim - minim) * alcada);
+                    RectangleF columna = new RectangleF(5 + i * amplada + amplada * 0.15f, zero - Math.Max(h, 0), amplada * 0.7f, Math.Abs(h));
                     e.Graphics.FillRectangle(fons, columna);
                     e.Graphics.DrawRectangle(vora, columna.X, columna.Y, columna.Width, columna.Height);
                     if (serie.IsValueShownAsLabel)
                     {
-                        e.Graphics.DrawString(p.YValues[0].ToString("0.##"), Font, Brushes.Black, columna.X, columna.Y - textH);
+                        e.Graphics.DrawString(p.YValues[0].ToString("0.##"), Font, Brushes.Black, columna.X, h < 0 ? columna.Bottom : columna.Y - textH);
                     }
                     string x = p.XValue is DateTime ? ((DateTime)p.XValue).ToString("dd") : Convert.ToString(p.XValue);
                     e.Graphics.DrawString(x, Font, Brushes.Black, 5 + i * amplada, Height - 2 * textH);
