@@ -84,7 +84,7 @@ namespace Pritebex.Web.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to El correu o la memòria han estat introduïts incorrectament.
+        ///   Looks up a localized string similar to El nom d&apos;usuari o la contrasenya han estat introduïts incorrectament.
         ///Comprova&apos;ls i intenta-ho de nou..
         /// </summary>
         public static string ErrorLogin {

@@ -25,7 +25,7 @@ namespace Pritebex.Tests.Web
         // Textos de GlobalMessages (Pritebex.Web)
         private const string TitolDetallPerfil = "Detall del perfil";
         private const string TitolAccesSistema = "Accés al sistema";
-        private const string ErrorLogin = "El correu o la memòria han estat introduïts incorrectament.";
+        private const string ErrorLogin = "El nom d'usuari o la contrasenya han estat introduïts incorrectament.";
         private const string InfoDadesGuardades = "Les dades s'han guardat correctament.";
 
         private static Lloc Entrar(DetallUsuari usuari)
