@@ -96,5 +96,41 @@ namespace Pritebex.Admin.Utils
         {
             return graella.SelectedRows.Cast<DataGridViewRow>().Select(r => id((T)r.DataBoundItem)).ToArray();
         }
+
+        /// <summary>
+        /// Identificador de l'element de l'única fila seleccionada d'una graella; si no n'hi ha exactament una, ho avisa
+        /// </summary>
+        /// <returns>L'identificador, o 0 si no hi ha exactament una fila seleccionada</returns>
+        public static int IdSeleccionatUnic<T>(DataGridView graella, Func<T, int> id)
+        {
+            int[] ids = IdsSeleccionats(graella, id);
+            if (ids.Length != 1)
+            {
+                MissatgeError(CommonResources.SeleccioniUnElement);
+                return 0;
+            }
+            return ids[0];
+        }
+
+        /// <summary>
+        /// Esborra, amb la crida indicada i després de demanar confirmació, els elements de les files seleccionades d'una
+        /// graella, i avisa si no n'hi ha cap o si s'han esborrat
+        /// </summary>
+        /// <returns>TRUE si s'han esborrat</returns>
+        public static bool EsborrarSeleccionats<T>(DataGridView graella, Func<T, int> id, Func<int[], bool> esborrar)
+        {
+            int[] ids = IdsSeleccionats(graella, id);
+            if (ids.Length == 0)
+            {
+                MissatgeError(CommonResources.SeleccioniElement);
+                return false;
+            }
+            if (!MissatgeConfirmacio(CommonResources.ConfirmarEliminacio) || !esborrar(ids))
+            {
+                return false;
+            }
+            MissatgeInfo(CommonResources.InfoRegistreEliminat);
+            return true;
+        }
     }
 }

@@ -51,13 +51,11 @@ namespace Pritebex.Admin.Forms.Entitats
                     MostrarDetall(0);
                     break;
                 case COMMAND_EDITAR:
-                    int[] seleccionats = FormUtils.IdsSeleccionats<ItemLlistaEmpreses>(gridResultats, i => i.Id);
-                    if (seleccionats.Length != 1)
+                    int seleccionat = FormUtils.IdSeleccionatUnic<ItemLlistaEmpreses>(gridResultats, i => i.Id);
+                    if (seleccionat > 0)
                     {
-                        FormUtils.MissatgeError(CommonResources.SeleccioniUnElement);
-                        return;
+                        MostrarDetall(seleccionat);
                     }
-                    MostrarDetall(seleccionats[0]);
                     break;
                 case COMMAND_ESBORRAR:
                     Esborrar();
@@ -104,19 +102,8 @@ namespace Pritebex.Admin.Forms.Entitats
 
         private void Esborrar()
         {
-            int[] ids = FormUtils.IdsSeleccionats<ItemLlistaEmpreses>(gridResultats, i => i.Id);
-            if (ids.Length == 0)
+            if (FormUtils.EsborrarSeleccionats<ItemLlistaEmpreses>(gridResultats, i => i.Id, ids => WcfUtils.Crida(WcfFactory.GetEntitatsClient, c => c.EsborrarEmpreses(ids), CommonResources.ErrorsGuardar)))
             {
-                FormUtils.MissatgeError(CommonResources.SeleccioniElement);
-                return;
-            }
-            if (!FormUtils.MissatgeConfirmacio(CommonResources.ConfirmarEliminacio))
-            {
-                return;
-            }
-            if (WcfUtils.Crida(WcfFactory.GetEntitatsClient, c => c.EsborrarEmpreses(ids), CommonResources.ErrorsGuardar))
-            {
-                FormUtils.MissatgeInfo(CommonResources.InfoRegistreEliminat);
                 Cercar(false);
             }
         }

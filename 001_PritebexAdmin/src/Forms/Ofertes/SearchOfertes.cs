@@ -50,13 +50,11 @@ namespace Pritebex.Admin.Forms.Ofertes
                     MostrarDetall(0);
                     break;
                 case COMMAND_EDITAR:
-                    int[] seleccionats = FormUtils.IdsSeleccionats<ItemLlistaOfertes>(gridResultats, i => i.IdOferta);
-                    if (seleccionats.Length != 1)
+                    int seleccionat = FormUtils.IdSeleccionatUnic<ItemLlistaOfertes>(gridResultats, i => i.IdOferta);
+                    if (seleccionat > 0)
                     {
-                        FormUtils.MissatgeError(CommonResources.SeleccioniUnElement);
-                        return;
+                        MostrarDetall(seleccionat);
                     }
-                    MostrarDetall(seleccionats[0]);
                     break;
             }
         }

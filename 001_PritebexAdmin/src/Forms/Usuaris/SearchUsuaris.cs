@@ -52,13 +52,11 @@ namespace Pritebex.Admin.Forms.Usuaris
                     MostrarDetall(0);
                     break;
                 case COMMAND_EDITAR:
-                    int[] seleccionats = FormUtils.IdsSeleccionats<ItemLlistaUsuaris>(gridResultats, i => i.IdUsuari);
-                    if (seleccionats.Length != 1)
+                    int seleccionat = FormUtils.IdSeleccionatUnic<ItemLlistaUsuaris>(gridResultats, i => i.IdUsuari);
+                    if (seleccionat > 0)
                     {
-                        FormUtils.MissatgeError(CommonResources.SeleccioniUnElement);
-                        return;
+                        MostrarDetall(seleccionat);
                     }
-                    MostrarDetall(seleccionats[0]);
                     break;
                 case COMMAND_ESBORRAR:
                     Esborrar();
@@ -108,19 +106,8 @@ namespace Pritebex.Admin.Forms.Usuaris
 
         private void Esborrar()
         {
-            int[] ids = FormUtils.IdsSeleccionats<ItemLlistaUsuaris>(gridResultats, i => i.IdUsuari);
-            if (ids.Length == 0)
+            if (FormUtils.EsborrarSeleccionats<ItemLlistaUsuaris>(gridResultats, i => i.IdUsuari, ids => WcfUtils.Crida(WcfFactory.GetUsuarisClient, c => c.EsborrarUsuaris(ids), CommonResources.ErrorsGuardar)))
             {
-                FormUtils.MissatgeError(CommonResources.SeleccioniElement);
-                return;
-            }
-            if (!FormUtils.MissatgeConfirmacio(CommonResources.ConfirmarEliminacio))
-            {
-                return;
-            }
-            if (WcfUtils.Crida(WcfFactory.GetUsuarisClient, c => c.EsborrarUsuaris(ids), CommonResources.ErrorsGuardar))
-            {
-                FormUtils.MissatgeInfo(CommonResources.InfoRegistreEliminat);
                 Cercar(false);
             }
         }
