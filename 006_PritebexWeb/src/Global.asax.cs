@@ -25,6 +25,7 @@ namespace Pritebex.Web
         private static IWindsorContainer controllers;
         private static System.Threading.Timer timerProcessMail = null;
         private static System.Threading.Timer timerProcessOfertes = null;    
+        private static DateTime diaCorreuOfertes = DateTime.MinValue;
 
         #endregion
 
@@ -73,7 +74,7 @@ namespace Pritebex.Web
             }
             catch (Exception ex)
             {
-                string exMessage = ex.Message;
+                LogManager.GetLogger(typeof(MvcApplication)).Error("Error al cridar " + BaseAddress + "Mail/ProcessMail/", ex);
             }
         }
 
@@ -86,11 +87,13 @@ namespace Pritebex.Web
 
                 TimerConfigSection settings = (TimerConfigSection)ConfigurationManager.GetSection("timerConfig");
 
-                // Both hour and minute must match, so with the 60000 ms period the offers call
-                // fires on the one tick that lands inside the configured minute. Drift can skip a
-                // day or, if two ticks share that minute, fire twice.
-                if (DateTime.Now.Hour != settings.CorreuOfertes.Hora) return;
-                if (DateTime.Now.Minute != settings.CorreuOfertes.Minut) return;
+                // The offers call fires once a day, on the first tick in the two minutes that start at the
+                // configured time: with the 60000 ms period a drifting tick can neither skip the day nor,
+                // with a second tick in that window, fire twice.
+                TimeSpan hora = new TimeSpan(settings.CorreuOfertes.Hora, settings.CorreuOfertes.Minut, 0);
+                if (DateTime.Now.TimeOfDay < hora || DateTime.Now.TimeOfDay >= hora.Add(TimeSpan.FromMinutes(2))) return;
+                if (DateTime.Today == diaCorreuOfertes) return;
+                diaCorreuOfertes = DateTime.Today;
 
                 string sURL = BaseAddress + "Mail/ProcessOfertes/";
 
@@ -102,7 +105,7 @@ namespace Pritebex.Web
             }
             catch (Exception ex)
             {                
-                string exMessage = ex.Message;
+                LogManager.GetLogger(typeof(MvcApplication)).Error("Error al cridar " + BaseAddress + "Mail/ProcessOfertes/", ex);
             }
         }
 
@@ -161,7 +164,8 @@ namespace Pritebex.Web
             // reached on is ignored.
             if (string.IsNullOrEmpty(BaseAddress))
             {
-                //Path base de l'aplicacio
+                //Path base de l'aplicacio: l'adreça i el port on el servidor ha rebut la petició, no la capçalera Host
+                //que envia el client
                 string applicationPath = "{0}://{1}:{2}{3}";
 
                 Uri uri = System.Web.HttpContext.Current.Request.Url;
@@ -169,8 +173,8 @@ namespace Pritebex.Web
                 string.Format(
                     applicationPath,
                     uri.Scheme,
-                    uri.Host,
-                    uri.Port,
+                    System.Web.HttpContext.Current.Request.ServerVariables["LOCAL_ADDR"],
+                    System.Web.HttpContext.Current.Request.ServerVariables["SERVER_PORT"],
                     System.Web.HttpContext.Current.Request.ApplicationPath
                     );
 

@@ -10,6 +10,17 @@ namespace Pritebex.Web.Controllers
 {
     public class MailController : BaseController
     {
+		/// <summary>
+		/// Els processos de correu només els engega el mateix servidor (els temporitzadors de Global.asax)
+		/// </summary>
+		protected override void OnAuthorization(AuthorizationContext filterContext)
+		{
+			if (!filterContext.HttpContext.Request.IsLocal)
+			{
+				filterContext.Result = new HttpStatusCodeResult(403);
+			}
+		}
+
 		public ActionResult ProcessMail()
 		{
 			Logger.Info("INICI - GET: /Mail/ProcessMail");

@@ -43,7 +43,7 @@ namespace Pritebex.Web.Controllers
 			}
 			catch (PritebexBusinessException ex)
 			{
-				ModelState.AddModelError("", ex.InnerException);
+				ModelState.AddModelError("", ex.Message);
 			}
 
 			Logger.Info("FI - GET: /Profile/Detail/");

@@ -79,7 +79,11 @@ namespace Pritebex.Tests.Web
         {
             var usuari = Dades.NouUsuari();
             Assert.Contains(TitolAccesSistema, new Lloc().Get("Profile/Detail"));
-            Assert.Contains(usuari.LoginUsuari, Entrar(usuari).Get("Profile/Detail"));
+            var lloc = Entrar(usuari);
+            Assert.Contains(usuari.LoginUsuari, lloc.Get("Profile/Detail"));
+            // Esborrat amb la sessió oberta, el perfil en mostra el missatge d'error
+            Crida.Fer(() => Crida.Manager<IUsuariManager>().EsborrarUsuaris(new[] { usuari.IdUsuari }));
+            Assert.Contains(CommonErrors.UsuariInexistent, lloc.Get("Profile/Detail"));
         }
 
         [Fact]
