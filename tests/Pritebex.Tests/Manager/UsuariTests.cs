@@ -60,11 +60,16 @@ namespace Pritebex.Tests.Manager
 
             var error = Assert.Throws<PritebexBusinessException>(() => Crida.Fer(() => manager.CanviarContrasenya(usuari.LoginUsuari, "dolenta", "nova123", "nova123")));
             Assert.Equal(CommonErrors.ErrorOldPassword, error.Message);
+            error = Assert.Throws<PritebexBusinessException>(() => Crida.Fer(() => manager.CanviarContrasenya(usuari.LoginUsuari, "secret1", "nova123", "nova124")));
+            Assert.Equal(CommonErrors.ParaulesClauDiferents, error.Message);
+            Assert.True(Crida.Fer(() => manager.ValidateUser(usuari.LoginUsuari, "secret1")));
             Assert.True(Crida.Fer(() => manager.CanviarContrasenya(usuari.LoginUsuari, "secret1", "nova123", "nova123")));
             Assert.True(Crida.Fer(() => manager.ValidateUser(usuari.LoginUsuari, "nova123")));
 
             error = Assert.Throws<PritebexBusinessException>(() => Crida.Fer(() => manager.CanviarContrasenyaPreguntaSeguretat(usuari.LoginUsuari, "verd", "altra12", "altra12")));
             Assert.Equal(CommonErrors.ErrorRespostaSeguretat, error.Message);
+            error = Assert.Throws<PritebexBusinessException>(() => Crida.Fer(() => manager.CanviarContrasenyaPreguntaSeguretat("ningu", "blau", "altra12", "altra12")));
+            Assert.Equal(CommonErrors.UsuariInexistent, error.Message);
             Assert.True(Crida.Fer(() => manager.CanviarContrasenyaPreguntaSeguretat(usuari.LoginUsuari, "blau", "altra12", "altra12")));
             Assert.True(Crida.Fer(() => manager.ValidateUser(usuari.LoginUsuari, "altra12")));
         }

@@ -162,6 +162,8 @@ namespace Pritebex.Tests.Web
         {
             // Primer s'espera un enviament del temporitzador, perquè no coincideixi amb aquesta crida
             Assert.True(EsperarEnviament(Encuar()));
+            // Una adreça mal formada no atura la resta de la cua
+            Crida.Fer(() => Crida.Manager<ICuaCorreuManager>().EnqueueMail("c" + Dades.Unic() + ".correu.prova", "Prova", "<p>Hola</p>"));
             string[] adreces = { Encuar(), Encuar() };
             Assert.Contains("\"result\":true", new Lloc().Get("Mail/ProcessMail"));
             Assert.All(adreces, a => Assert.True(Enviat(a)));

@@ -146,16 +146,17 @@ namespace Pritebex.Business.Manager
 
                 foreach (var x in correusACarregar)
                 {
-                    recipientAddress = new MailAddress(x.Destinatari);
-                    message = new MailMessage(fromAddress, recipientAddress);
-                    message.Body = x.Text;
-                    message.BodyEncoding = Encoding.UTF8;
-                    message.IsBodyHtml = true;
-                    message.Subject = x.Titol;
-                    message.SubjectEncoding = Encoding.UTF8;
-
+                    // Una adreça mal formada falla com un enviament: el correu es queda a la cua i es continua amb el següent
                     try
                     {
+                        recipientAddress = new MailAddress(x.Destinatari);
+                        message = new MailMessage(fromAddress, recipientAddress);
+                        message.Body = x.Text;
+                        message.BodyEncoding = Encoding.UTF8;
+                        message.IsBodyHtml = true;
+                        message.Subject = x.Titol;
+                        message.SubjectEncoding = Encoding.UTF8;
+
                         smtp.Send(message);
                         sent = true;
                     }
@@ -170,6 +171,7 @@ namespace Pritebex.Business.Manager
                         cuaDao.Delete(x);
                     }
                 }
+                smtp.Dispose();
             }
             catch (PritebexDaoException ex)
             {

@@ -308,8 +308,22 @@ namespace Pritebex.Manager.Manager
         {
             try
             {
+                //La nova contrasenya és obligatòria i ha de coincidir amb la confirmació
+                if (string.IsNullOrEmpty(newPassword))
+                {
+                    throw new PritebexBusinessException(string.Format(CommonErrors.CampObligatori, CommonFields.LoginPassword));
+                }
+                else if (!newPassword.Equals(newPasswordConfirm))
+                {
+                    throw new PritebexBusinessException(CommonErrors.ParaulesClauDiferents);
+                }
+
                 IUsuariDao dao = GetDao<IUsuariDao>();
                 Usuari usuari = dao.GetByUsername(username);
+                if (usuari == null)
+                {
+                    throw new PritebexBusinessException(CommonErrors.UsuariInexistent);
+                }
 
                 //Comprovem que l'antic password sigui correcte
                 if (string.IsNullOrEmpty(CryptoUtils.DecryptPassword(username, usuari.LoginPassword, oldPassword)))
@@ -384,6 +398,10 @@ namespace Pritebex.Manager.Manager
 
                 IUsuariDao dao = GetDao<IUsuariDao>();
                 Usuari usuari = dao.GetByUsername(userName);
+                if (usuari == null)
+                {
+                    throw new PritebexBusinessException(CommonErrors.UsuariInexistent);
+                }
 
                 //Comprovem que la resposta sigui correcta
                 if (!respostaSeguretat.Equals(usuari.RespostaClau))
