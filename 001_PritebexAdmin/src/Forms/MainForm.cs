@@ -234,8 +234,15 @@ namespace Pritebex.Admin.Forms
         /// </summary>
         private void ShowForm(string name)
         {
-            // Detaching FormClosed before Close keeps the old screen's close handler from running
-            // during the switch, so the toolbar and fields are set only by the new screen below.
+            // Detaching FormClosed before Close keeps the old screens' close handlers from running
+            // during the switch, so the toolbar and fields are set only by the new screen below. A
+            // child screen of the old one is closed and dropped with it.
+            if (childForm != null)
+            {
+                childForm.FormClosed -= childForm_FormClosed;
+                childForm.Close();
+                childForm = null;
+            }
             if (currentForm != null)
             {
                 ((Form)currentForm).FormClosed -= currentForm_FormClosed;

@@ -156,7 +156,7 @@ namespace Pritebex.Admin.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Error (codi {0}): S&apos;ha produït un error }1}..
+        ///   Looks up a localized string similar to Error (codi {0}): S&apos;ha produït un error {1}..
         /// </summary>
         public static string ErrorsOperacio {
             get {

@@ -37,8 +37,13 @@ namespace Pritebex.Admin.Utils
             }
             finally
             {
-                // Close runs even after a failure; client stays null if the factory itself threw.
-                if (client != null)
+                // A faulted channel is aborted, since Close would throw; any other is closed, even after
+                // a failure. client stays null if the factory itself threw.
+                if (client != null && client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                }
+                else if (client != null)
                 {
                     client.Close();
                 }
@@ -68,7 +73,11 @@ namespace Pritebex.Admin.Utils
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                }
+                else if (client != null)
                 {
                     client.Close();
                 }
@@ -98,7 +107,11 @@ namespace Pritebex.Admin.Utils
             }
             finally
             {
-                if (client != null)
+                if (client != null && client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                }
+                else if (client != null)
                 {
                     client.Close();
                 }

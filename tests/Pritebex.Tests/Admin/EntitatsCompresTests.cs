@@ -1,8 +1,10 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Pritebex.Admin.Forms;
 using Pritebex.Admin.Forms.Compres;
 using Pritebex.Admin.Forms.Entitats;
+using Pritebex.Admin.Forms.Usuaris;
 using Pritebex.Admin.Resources;
 using Pritebex.Common.Interfaces.Manager;
 using Pritebex.Common.Models.Empresa;
@@ -81,6 +83,17 @@ namespace Pritebex.Tests.Admin
             var missatges = Ui.Missatges();
             Assert.Equal(new[] { CommonResources.ConfirmarEliminacio, CommonResources.InfoRegistreEliminat }, missatges);
             Assert.Empty(Crida.Fer(() => Crida.Manager<IEmpresaManager>().ConsultarEntitats(new ParamsSearchEmpreses { Nom = nom })));
+
+            // Amb un detall obert, el botó d'una altra pantalla el tanca i la barra d'eines envia les ordres a la nova
+            Ui.Fer(() => cerca.ExecuteCommand(SearchEntitats.COMMAND_NOU));
+            detall = Pantalla<DetallEntitat>(finestra);
+            Pantalla<SearchUsuaris>(finestra, "btnUsuaris");
+            Assert.True(Ui.Fer(() => detall.IsDisposed));
+            var barra = Ui.Control<ToolStrip>(finestra, "toolMenu");
+            var cercar = Ui.Fer(() => barra.Items.Cast<ToolStripItem>().First(i => SearchUsuaris.COMMAND_CERCAR.Equals(i.Tag)));
+            // Clic en el botó (ToolStripItem.PerformClick de Mono no avisa la barra)
+            Ui.Fer(() => typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(barra, new object[] { new ToolStripItemClickedEventArgs(cercar) }));
+            Assert.Equal(new[] { CommonErrors.NoParametresCerca }, Ui.Missatges());
             Ui.Fer(() => finestra.Close());
         }
 

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Pritebex.Admin.Forms;
 using Pritebex.Admin.Forms.Admin;
+using Pritebex.Admin.Infrastructure.Config;
 using Pritebex.Admin.Infrastructure.Factory;
 using Pritebex.Common.Interfaces.Manager;
 using Pritebex.Tests.Manager;
@@ -50,6 +51,7 @@ namespace Pritebex.Tests.Admin
                 Assert.Equal(adreca, Ui.Fer(() => dialeg.SelectedAddress));
                 Ui.Fer(() => dialeg.Dispose());
             }
+            Assert.Equal("http://127.0.0.1:8081/Services/TaulesBase.svc/TaulesBase", Ui.Fer(() => ConfigManager.GetEndpointTaulesBase()));
         }
     }
 }

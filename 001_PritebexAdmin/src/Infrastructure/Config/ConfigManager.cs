@@ -84,9 +84,9 @@ namespace Pritebex.Admin.Infrastructure.Config
 
             // Si la BaseAddress es canvia actualitzar l'adreça dels endpoints
 
-            AdminSettings.Default.BaseAddress = newBaseAddress;
-
             var baseUri = new Uri(newBaseAddress);
+
+            AdminSettings.Default.BaseAddress = newBaseAddress;
 
             AdminSettings.Default.EndpointCompres = GetEndpoint(baseUri, "/Services/Compres.svc/Compres");
             AdminSettings.Default.EndpointEmail = GetEndpoint(baseUri, "/Services/EMail.svc/EMail");
@@ -101,8 +101,9 @@ namespace Pritebex.Admin.Infrastructure.Config
 
         private static string GetEndpoint(Uri baseUri, string servicePath)
         {
+            // The base path loses its trailing slash, since servicePath starts with one.
             var endPoint = string.Format("{0}://{1}{2}{3}", 
-                                         baseUri.Scheme, baseUri.Authority, baseUri.LocalPath, servicePath);
+                                         baseUri.Scheme, baseUri.Authority, baseUri.LocalPath.TrimEnd('/'), servicePath);
 
             return new Uri(endPoint).ToString();
         }

@@ -135,14 +135,15 @@ namespace Pritebex.Admin.Infrastructure.Factory
         public static bool CheckCredentials(string baseUrl, string userName, string password)
         {
             var result = false;
+            TaulesBaseClient wcf = null;
 
             try
             {
                 var uri = new Uri(baseUrl);
-                var endpoint = string.Format("{0}://{1}{2}{3}", uri.Scheme, uri.Authority, uri.LocalPath,
+                var endpoint = string.Format("{0}://{1}{2}{3}", uri.Scheme, uri.Authority, uri.LocalPath.TrimEnd('/'),
                                              "/Services/TaulesBase.svc/TaulesBase");
                 
-                var wcf = new TaulesBaseClient("WSHttpBinding_ITaulesBase", endpoint);
+                wcf = new TaulesBaseClient("WSHttpBinding_ITaulesBase", endpoint);
 
                 // These credentials are the ones under test, not the stored login, so the check
                 // can run before ConfigManager holds a user.
@@ -160,6 +161,11 @@ namespace Pritebex.Admin.Infrastructure.Factory
                 // address, an unreachable server, or a rejected login. Callers cannot tell these
                 // apart.
                 result = false;
+            }
+            finally
+            {
+                // The channel is released whatever the outcome; Abort never throws.
+                if (wcf != null) wcf.Abort();
             }
 
             return result;
