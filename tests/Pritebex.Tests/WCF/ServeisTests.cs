@@ -70,6 +70,11 @@ namespace Pritebex.Tests.WCF
             var detall = Servei.Crida<IUsuaris, DetallUsuari>(s => s.GetDetallUsuari(usuari.IdUsuari));
             Assert.Equal(usuari.LoginUsuari, detall.LoginUsuari);
             Assert.Equal(new[] { 2, 4 }, detall.LlistaCategories.Where(c => c.CategoriaActiva).Select(c => c.IdCategoria));
+            // Una crida que falla després d'escriure no en desa res
+            usuari.Nom = "Canviat";
+            usuari.LlistaCategories = null;
+            Assert.ThrowsAny<FaultException>(() => Servei.Crida<IUsuaris, int>(s => s.GuardarUsuari(usuari, false)));
+            Assert.Equal(detall.Nom, Servei.Crida<IUsuaris, string>(s => s.GetDetallUsuari(usuari.IdUsuari).Nom));
             Servei.Crida<IUsuaris>(s => s.EsborrarUsuaris(new[] { usuari.IdUsuari }));
             Assert.Equal(0, Servei.Crida<IUsuaris, int>(s => s.ConsultarUsuaris(new ParamsSearchUsuaris { Nif = usuari.Nif }).Count));
         }

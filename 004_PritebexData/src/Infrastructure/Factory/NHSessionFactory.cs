@@ -43,18 +43,26 @@ namespace Pritebex.Data.Infrastructure.Factory
 
         public static void DisposeSession()
         {
-            // Called when nothing is bound, this opens and binds a new session only to dispose it,
-            // and that disposed session stays bound.
-            var session = GetCurrentSession();
-            
-            if (session.IsOpen)
+            // The session is unbound, so a later call on the same context gets a new one; with
+            // nothing bound there is nothing to dispose.
+            var session = CurrentSessionContext.Unbind(SessionFactory);
+            if (session == null) return;
+
+            try
             {
-                // Flushes any changes left outside the committed transaction before closing.
-                session.Flush();
-                session.Clear();
-                session.Close();
+                if (session.IsOpen)
+                {
+                    // Flushes any changes left outside the committed transaction before closing.
+                    session.Flush();
+                    session.Clear();
+                    session.Close();
+                }
             }
-            session.Dispose();
+            finally
+            {
+                // Disposed even when the flush fails, so its connection is released.
+                session.Dispose();
+            }
         }
 
         public static void BeginTransaction()
@@ -65,8 +73,7 @@ namespace Pritebex.Data.Infrastructure.Factory
         public static void CommitTransaction()
         {
             var session = GetCurrentSession();
-            // The non-short-circuit & still reads Transaction when the session is closed.
-            if (session.IsOpen & session.Transaction.IsActive)
+            if (session.IsOpen && session.Transaction.IsActive)
             {
                 session.Transaction.Commit();
             }
@@ -82,6 +89,9 @@ namespace Pritebex.Data.Infrastructure.Factory
             if (session.IsOpen && session.Transaction.IsActive)
             {
                 session.Transaction.Rollback();
+                // The changes that were rolled back are dropped, so DisposeSession does not flush them
+                // outside the transaction.
+                session.Clear();
             }
         }
     }

@@ -8,7 +8,7 @@ namespace Pritebex.Data.Infrastructure.HttpModules
 {
     /// <summary>
     /// Gives each routed request one NHibernate transaction, opened at the start and committed at
-    /// the end of the request.
+    /// the end of the request, or rolled back if the request failed.
     /// </summary>
     public sealed class NHibernateHttpSessionModule : IHttpModule
     {
@@ -35,8 +35,13 @@ namespace Pritebex.Data.Infrastructure.HttpModules
 
         private void CommitAndCloseSession(object sender, EventArgs e)
         {
-                // Runs for every request, including those that never opened a transaction.
-                NHSessionFactory.CommitTransaction();
+                // Runs for every request, including those that never opened a transaction. A request
+                // that failed (an unhandled exception, or an error page with a 5xx status) is rolled back.
+                var context = ((HttpApplication)sender).Context;
+                if (context.Error != null || context.Response.StatusCode >= 500)
+                    NHSessionFactory.RollbackTransaction();
+                else
+                    NHSessionFactory.CommitTransaction();
                 NHSessionFactory.DisposeSession();
         }
     }

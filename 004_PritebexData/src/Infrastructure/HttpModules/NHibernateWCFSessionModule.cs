@@ -7,7 +7,8 @@ namespace Pritebex.Data.Infrastructure.HttpModules
 {
     /// <summary>
     /// Runs on every WCF call: a transaction starts before the operation and is committed, and the
-    /// session disposed, after it.
+    /// session disposed, after it. A failed operation is rolled back first by the service's error handler
+    /// (NHibernateWcfErrorHandler), since this runtime does not call AfterInvoke for it.
     /// </summary>
     public sealed class NHibernateWCFSessionModule: ICallContextInitializer
     {

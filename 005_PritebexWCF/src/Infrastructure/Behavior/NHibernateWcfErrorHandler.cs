@@ -9,7 +9,7 @@ namespace Pritebex.WCF.Infrastructure.Behavior
 {
     /// <summary>
     /// Quan una operació falla, el WCF de Mono no crida AfterInvoke dels inicialitzadors de context ni envia la
-    /// FaultException tal com és: aquí es tanca la transacció i la sessió de la crida i el client rep el missatge
+    /// FaultException tal com és: aquí es desfà la transacció i es tanca la sessió de la crida i el client rep el missatge
     /// de la FaultException.
     /// </summary>
     public class NHibernateWcfErrorHandler : IErrorHandler
@@ -23,6 +23,8 @@ namespace Pritebex.WCF.Infrastructure.Behavior
         {
             if (OperationContext.Current != null && NHSessionFactory.GetCurrentSession().IsOpen)
             {
+                // La crida ha fallat: el que ha escrit es desfà abans de tancar la sessió
+                NHSessionFactory.RollbackTransaction();
                 new NHibernateWCFSessionModule().AfterInvoke(null);
             }
 
