@@ -20,6 +20,10 @@ namespace Pritebex.Common.Utils
             int addPair, addOdd, totalSum, lastDigit, tmpNumber;
             bool validResult = false;
 
+            // a cif needs at least its first and last characters, as IsNifValid checks the length first
+            if (string.IsNullOrEmpty(cif) || cif.Length < 2)
+                return false;
+
             // get first number
             firstNumber = cif[0].ToString();
 

@@ -18,6 +18,7 @@ namespace Pritebex.Tests.Common
         {
             Assert.True(ValidationUtils.IsCifValid("B12345674"));
             Assert.False(ValidationUtils.IsCifValid("B12345675"));
+            Assert.False(ValidationUtils.IsCifValid("B"));
             Assert.True(ValidationUtils.IsNifValid("12345678Z"));
             Assert.False(ValidationUtils.IsNifValid("12345678A"));
             Assert.False(ValidationUtils.IsNifValid("1234567Z"));
