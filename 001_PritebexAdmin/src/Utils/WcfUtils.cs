@@ -37,16 +37,8 @@ namespace Pritebex.Admin.Utils
             }
             finally
             {
-                // A faulted channel is aborted, since Close would throw; any other is closed, even after
-                // a failure. client stays null if the factory itself threw.
-                if (client != null && client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                }
-                else if (client != null)
-                {
-                    client.Close();
-                }
+                // Closed even after a failure; client stays null if the factory itself threw.
+                Tancar(client);
             }
 
             return items;
@@ -73,14 +65,7 @@ namespace Pritebex.Admin.Utils
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                }
-                else if (client != null)
-                {
-                    client.Close();
-                }
+                Tancar(client);
             }
 
             return items;
@@ -107,14 +92,7 @@ namespace Pritebex.Admin.Utils
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                }
-                else if (client != null)
-                {
-                    client.Close();
-                }
+                Tancar(client);
             }
 
             return items;
@@ -154,16 +132,24 @@ namespace Pritebex.Admin.Utils
             }
             finally
             {
-                if (client != null && client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                }
-                else if (client != null)
-                {
-                    client.Close();
-                }
+                Tancar(client);
             }
             return false;
+        }
+
+        /// <summary>
+        /// Tanca el client: un canal fallat s'avorta, perquè Close hi llançaria una excepció (res si és null)
+        /// </summary>
+        private static void Tancar(ICommunicationObject client)
+        {
+            if (client != null && client.State == CommunicationState.Faulted)
+            {
+                client.Abort();
+            }
+            else if (client != null)
+            {
+                client.Close();
+            }
         }
     }
 }

@@ -99,7 +99,7 @@ namespace Pritebex.Admin.Infrastructure.Config
             AdminSettings.Default.Save();
         }
 
-        private static string GetEndpoint(Uri baseUri, string servicePath)
+        internal static string GetEndpoint(Uri baseUri, string servicePath)
         {
             // The base path loses its trailing slash, since servicePath starts with one.
             var endPoint = string.Format("{0}://{1}{2}{3}", 

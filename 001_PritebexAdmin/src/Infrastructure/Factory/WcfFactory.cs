@@ -139,9 +139,7 @@ namespace Pritebex.Admin.Infrastructure.Factory
 
             try
             {
-                var uri = new Uri(baseUrl);
-                var endpoint = string.Format("{0}://{1}{2}{3}", uri.Scheme, uri.Authority, uri.LocalPath.TrimEnd('/'),
-                                             "/Services/TaulesBase.svc/TaulesBase");
+                var endpoint = ConfigManager.GetEndpoint(new Uri(baseUrl), "/Services/TaulesBase.svc/TaulesBase");
                 
                 wcf = new TaulesBaseClient("WSHttpBinding_ITaulesBase", endpoint);
 
