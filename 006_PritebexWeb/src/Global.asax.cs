@@ -90,10 +90,11 @@ namespace Pritebex.Web
                 // The offers call fires once a day, on the first tick in the two minutes that start at the
                 // configured time: with the 60000 ms period a drifting tick can neither skip the day nor,
                 // with a second tick in that window, fire twice.
+                DateTime ara = DateTime.Now;
                 TimeSpan hora = new TimeSpan(settings.CorreuOfertes.Hora, settings.CorreuOfertes.Minut, 0);
-                if (DateTime.Now.TimeOfDay < hora || DateTime.Now.TimeOfDay >= hora.Add(TimeSpan.FromMinutes(2))) return;
-                if (DateTime.Today == diaCorreuOfertes) return;
-                diaCorreuOfertes = DateTime.Today;
+                if (ara.TimeOfDay < hora || ara.TimeOfDay >= hora.Add(TimeSpan.FromMinutes(2))) return;
+                if (ara.Date == diaCorreuOfertes) return;
+                diaCorreuOfertes = ara.Date;
 
                 string sURL = BaseAddress + "Mail/ProcessOfertes/";
 
