@@ -81,8 +81,6 @@ namespace Pritebex.Admin.WCF.Services.Ofertes {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TitolField;
         
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -392,31 +390,10 @@ namespace Pritebex.Admin.WCF.Services.Ofertes {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, propertyChanged3, propertyChanged2);
-                }
-                    while ((propertyChanged != propertyChanged2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, propertyChanged3, propertyChanged2);
-                }
-                    while ((propertyChanged != propertyChanged2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -473,8 +450,6 @@ namespace Pritebex.Admin.WCF.Services.Ofertes {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int idProvinciaField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -668,31 +643,10 @@ namespace Pritebex.Admin.WCF.Services.Ofertes {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, propertyChanged3, propertyChanged2);
-                }
-                    while ((propertyChanged != propertyChanged2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, propertyChanged3, propertyChanged2);
-                }
-                    while ((propertyChanged != propertyChanged2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
@@ -737,8 +691,6 @@ namespace Pritebex.Admin.WCF.Services.Ofertes {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TitolField;
-        
-        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -880,31 +832,10 @@ namespace Pritebex.Admin.WCF.Services.Ofertes {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-            add {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, propertyChanged3, propertyChanged2);
-                }
-                    while ((propertyChanged != propertyChanged2));
-            }
-            remove {
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
-                System.ComponentModel.PropertyChangedEventHandler propertyChanged2;
-                do {
-                    propertyChanged2 = propertyChanged;
-                    System.ComponentModel.PropertyChangedEventHandler propertyChanged3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(propertyChanged2, value)));
-                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, propertyChanged3, propertyChanged2);
-                }
-                    while ((propertyChanged != propertyChanged2));
-            }
-        }
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedHandler;
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
