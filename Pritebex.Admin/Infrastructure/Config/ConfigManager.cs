@@ -1,4 +1,5 @@
 using System;
+using Pritebex.Admin.Constants;
 
 namespace Pritebex.Admin.Infrastructure.Config
 {
@@ -32,37 +33,37 @@ namespace Pritebex.Admin.Infrastructure.Config
         /// </summary>
         public static string GetEndpointEntitats()
         {
-            return GetEndpoint(new Uri(GetBaseAddress()), "/Services/Entitats.svc/Entitats");
+            return GetEndpoint(new Uri(GetBaseAddress()), CommonConstants.SERVICE_PATH_ENTITATS);
         }
 
         public static string GetEndpointCompres()
         {
-            return GetEndpoint(new Uri(GetBaseAddress()), "/Services/Compres.svc/Compres");
+            return GetEndpoint(new Uri(GetBaseAddress()), CommonConstants.SERVICE_PATH_COMPRES);
         }
 
         public static string GetEndpointEmail()
         {
-            return GetEndpoint(new Uri(GetBaseAddress()), "/Services/EMail.svc/EMail");
+            return GetEndpoint(new Uri(GetBaseAddress()), CommonConstants.SERVICE_PATH_EMAIL);
         }
 
         public static string GetEndpointOfertes()
         {
-            return GetEndpoint(new Uri(GetBaseAddress()), "/Services/Ofertes.svc/Ofertes");
+            return GetEndpoint(new Uri(GetBaseAddress()), CommonConstants.SERVICE_PATH_OFERTES);
         }
 
         public static string GetEndpointTaulesBase()
         {
-            return GetEndpoint(new Uri(GetBaseAddress()), "/Services/TaulesBase.svc/TaulesBase");
+            return GetEndpoint(new Uri(GetBaseAddress()), CommonConstants.SERVICE_PATH_TAULES_BASE);
         }
 
         public static string GetEndpointUsuaris()
         {
-            return GetEndpoint(new Uri(GetBaseAddress()), "/Services/Usuaris.svc/Usuaris");
+            return GetEndpoint(new Uri(GetBaseAddress()), CommonConstants.SERVICE_PATH_USUARIS);
         }
 
         public static string GetEndpointEstadistiques()
         {
-            return GetEndpoint(new Uri(GetBaseAddress()), "/Services/Estadistiques.svc/Estadistiques");
+            return GetEndpoint(new Uri(GetBaseAddress()), CommonConstants.SERVICE_PATH_ESTADISTIQUES);
         }
 
         public static void SetCurrentLogin(string username, string password)
@@ -88,13 +89,13 @@ namespace Pritebex.Admin.Infrastructure.Config
 
             AdminSettings.Default.BaseAddress = newBaseAddress;
 
-            AdminSettings.Default.EndpointCompres = GetEndpoint(baseUri, "/Services/Compres.svc/Compres");
-            AdminSettings.Default.EndpointEmail = GetEndpoint(baseUri, "/Services/EMail.svc/EMail");
-            AdminSettings.Default.EndpointEntitats = GetEndpoint(baseUri, "/Services/Entitats.svc/Entitats");
-            AdminSettings.Default.EndpointEstadistiques = GetEndpoint(baseUri, "/Services/Estadistiques.svc/Estadistiques");
-            AdminSettings.Default.EndpointOfertes = GetEndpoint(baseUri, "/Services/Ofertes.svc/Ofertes");
-            AdminSettings.Default.EndpointTaulesBase = GetEndpoint(baseUri, "/Services/TaulesBase.svc/TaulesBase");
-            AdminSettings.Default.EndpointUsuaris = GetEndpoint(baseUri, "/Services/Usuaris.svc/Usuaris");
+            AdminSettings.Default.EndpointCompres = GetEndpoint(baseUri, CommonConstants.SERVICE_PATH_COMPRES);
+            AdminSettings.Default.EndpointEmail = GetEndpoint(baseUri, CommonConstants.SERVICE_PATH_EMAIL);
+            AdminSettings.Default.EndpointEntitats = GetEndpoint(baseUri, CommonConstants.SERVICE_PATH_ENTITATS);
+            AdminSettings.Default.EndpointEstadistiques = GetEndpoint(baseUri, CommonConstants.SERVICE_PATH_ESTADISTIQUES);
+            AdminSettings.Default.EndpointOfertes = GetEndpoint(baseUri, CommonConstants.SERVICE_PATH_OFERTES);
+            AdminSettings.Default.EndpointTaulesBase = GetEndpoint(baseUri, CommonConstants.SERVICE_PATH_TAULES_BASE);
+            AdminSettings.Default.EndpointUsuaris = GetEndpoint(baseUri, CommonConstants.SERVICE_PATH_USUARIS);
 
             AdminSettings.Default.Save();
         }

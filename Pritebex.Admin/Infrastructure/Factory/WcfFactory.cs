@@ -1,4 +1,5 @@
 using System;
+using Pritebex.Admin.Constants;
 using Pritebex.Admin.Infrastructure.Config;
 using Pritebex.Admin.WCF.Services.Compres;
 using Pritebex.Admin.WCF.Services.EMail;
@@ -24,7 +25,7 @@ namespace Pritebex.Admin.Infrastructure.Factory
         {
             // The first argument names the endpoint configuration in the application config and
             // must match it there. The address from ConfigManager overrides the configured one.
-            return new EMailClient("WSHttpBinding_IEMail", ConfigManager.GetEndpointEmail())
+            return new EMailClient(CommonConstants.ENDPOINT_EMAIL, ConfigManager.GetEndpointEmail())
                 {
                     ClientCredentials =
                         {
@@ -39,7 +40,7 @@ namespace Pritebex.Admin.Infrastructure.Factory
 
         public static EntitatsClient GetEntitatsClient()
         {
-            return new EntitatsClient("WSHttpBinding_IEntitats", ConfigManager.GetEndpointEntitats())
+            return new EntitatsClient(CommonConstants.ENDPOINT_ENTITATS, ConfigManager.GetEndpointEntitats())
             {
                 ClientCredentials =
                 {
@@ -54,7 +55,7 @@ namespace Pritebex.Admin.Infrastructure.Factory
 
         public static OfertesClient GetOfertesClient()
         {
-            return new OfertesClient("WSHttpBinding_IOfertes", ConfigManager.GetEndpointOfertes())
+            return new OfertesClient(CommonConstants.ENDPOINT_OFERTES, ConfigManager.GetEndpointOfertes())
             {
                 ClientCredentials =
                 {
@@ -69,7 +70,7 @@ namespace Pritebex.Admin.Infrastructure.Factory
 
         public static TaulesBaseClient GetTaulesBaseClient()
         {
-            return new TaulesBaseClient("WSHttpBinding_ITaulesBase", ConfigManager.GetEndpointTaulesBase())
+            return new TaulesBaseClient(CommonConstants.ENDPOINT_TAULES_BASE, ConfigManager.GetEndpointTaulesBase())
                 {
                     ClientCredentials =
                         {
@@ -84,7 +85,7 @@ namespace Pritebex.Admin.Infrastructure.Factory
 
         public static UsuarisClient GetUsuarisClient()
         {
-            return new UsuarisClient("WSHttpBinding_IUsuaris", ConfigManager.GetEndpointUsuaris())
+            return new UsuarisClient(CommonConstants.ENDPOINT_USUARIS, ConfigManager.GetEndpointUsuaris())
                 {
                     ClientCredentials =
                         {
@@ -99,7 +100,7 @@ namespace Pritebex.Admin.Infrastructure.Factory
 
         public static CompresClient GetCompresClient()
         {
-            return new CompresClient("WSHttpBinding_ICompres", ConfigManager.GetEndpointCompres())
+            return new CompresClient(CommonConstants.ENDPOINT_COMPRES, ConfigManager.GetEndpointCompres())
                 {
                     ClientCredentials =
                         {
@@ -114,7 +115,7 @@ namespace Pritebex.Admin.Infrastructure.Factory
 
         public static EstadistiquesClient GetEstadistiquesClient()
         {
-            return new EstadistiquesClient("WSHttpBinding_IEstadistiques", ConfigManager.GetEndpointEstadistiques())
+            return new EstadistiquesClient(CommonConstants.ENDPOINT_ESTADISTIQUES, ConfigManager.GetEndpointEstadistiques())
                 {
                     ClientCredentials =
                         {
@@ -139,9 +140,9 @@ namespace Pritebex.Admin.Infrastructure.Factory
 
             try
             {
-                var endpoint = ConfigManager.GetEndpoint(new Uri(baseUrl), "/Services/TaulesBase.svc/TaulesBase");
+                var endpoint = ConfigManager.GetEndpoint(new Uri(baseUrl), CommonConstants.SERVICE_PATH_TAULES_BASE);
                 
-                wcf = new TaulesBaseClient("WSHttpBinding_ITaulesBase", endpoint);
+                wcf = new TaulesBaseClient(CommonConstants.ENDPOINT_TAULES_BASE, endpoint);
 
                 // These credentials are the ones under test, not the stored login, so the check
                 // can run before ConfigManager holds a user.
