@@ -142,7 +142,7 @@ namespace Pritebex.Admin.Forms
 
         private void CarregarGraficRegistres()
         {
-            lblTitolInforme.Text = "Registres d'usuari"; ;
+            lblTitolInforme.Text = "Registres d'usuari";
             chartEstadistiques.Series[0].Points.Clear();
             EstadistiquesClient estadistiquesClient = null;
 

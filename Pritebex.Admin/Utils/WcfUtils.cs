@@ -5,7 +5,6 @@ namespace Pritebex.Admin.Utils
     using Pritebex.Admin.Resources;
     using Pritebex.Admin.WCF.Services.Entitats;
     using Pritebex.Admin.WCF.Services.TaulesBase;
-    using Resources;
     using System;
     using System.ServiceModel;
 
@@ -29,7 +28,7 @@ namespace Pritebex.Admin.Utils
                 items = client.GetLlistaProvincies();
 
             }
-            catch (System.ServiceModel.FaultException ex)
+            catch (FaultException ex)
             {
                 FormUtils.MissatgeError(CommonResources.ErrorsCarregaProvincies + "\n" + ex.Message);
                 // Returning an empty array lets callers bind a list without a null check.
