@@ -11,7 +11,7 @@ using Pritebex.Common.Models.Oferta;
 using Pritebex.Common.Resources;
 using Pritebex.Common.Models.Browse;
 
-namespace Pritebex.Manager.Messages
+namespace Pritebex.Business.Manager
 {
     public class OfertaManager : BaseManager, IOfertaManager
     {

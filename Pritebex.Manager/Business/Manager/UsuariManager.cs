@@ -13,7 +13,7 @@ using Pritebex.Common.Resources;
 using Pritebex.Common.Interfaces.Manager;
 using Pritebex.Manager.Infrastructure.Base;
 
-namespace Pritebex.Manager.Manager
+namespace Pritebex.Business.Manager
 {
     /// <summary>
     /// Manager d'usuaris
