@@ -168,8 +168,7 @@ namespace Pritebex.Business.Manager
                 entity.RespostaClau = usuari.RespostaClau;
                 entity.MailOfertes = usuari.MailOfertes;
 
-                int idUsuari;
-                idUsuari = dao.SaveOrUpdate(entity);
+                int idUsuari = dao.SaveOrUpdate(entity);
 
                 //Actualitzem les categories de l'usuari
                 ICategoriaUsuariDao catUsuariDao = GetDao<ICategoriaUsuariDao>();
@@ -180,8 +179,7 @@ namespace Pritebex.Business.Manager
                                  select c;
                 foreach (CategoriaUsuari cat in entity.CategoriesUsuari)
                 {
-                    var cq = categories;
-                    if (cq.Where(c => c.IdCategoria == cat.Categoria.Id).Count() == 0)
+                    if (categories.Where(c => c.IdCategoria == cat.Categoria.Id).Count() == 0)
                     {
                         catUsuariDao.Delete(cat);
                     }
@@ -189,8 +187,7 @@ namespace Pritebex.Business.Manager
                 //Afegim les noves categories
                 foreach (ItemLlistaCategories item in categories)
                 {
-                    IList<CategoriaUsuari> cq = entity.CategoriesUsuari;
-                    if (cq.Where(c => c.Categoria.Id == item.IdCategoria).Count() == 0)
+                    if (entity.CategoriesUsuari.Where(c => c.Categoria.Id == item.IdCategoria).Count() == 0)
                     {
                         CategoriaUsuari cat = new CategoriaUsuari();
                         cat.Usuari = entity;
@@ -455,18 +452,15 @@ namespace Pritebex.Business.Manager
 
                 //Obtenim totes les categories
                 ICategoriaDao catDao = GetDao<ICategoriaDao>();
-                IList<ItemIdDescripcio> catals = catDao.GetCategories();
+                IList<ItemIdDescripcio> categories = catDao.GetCategories();
 
                 //Obtenim les categoríes de l'usuari
-                ICategoriaUsuariDao catUsuiariDao = GetDao<ICategoriaUsuariDao>();
-                IList<ItemIdDescripcio> catUsuari = catUsuiariDao.GetCategoriesUsuari(idUsuari);
+                ICategoriaUsuariDao catUsuariDao = GetDao<ICategoriaUsuariDao>();
+                IList<ItemIdDescripcio> catUsuari = catUsuariDao.GetCategoriesUsuari(idUsuari);
 
-                foreach (ItemIdDescripcio item in catals)
+                foreach (ItemIdDescripcio item in categories)
                 {
-                    IList<ItemIdDescripcio> cq = catUsuari;
-                    var c = cq.Where(x => x.Id == item.Id).Count();
-
-                    bool actiu = (c > 0);
+                    bool actiu = catUsuari.Where(x => x.Id == item.Id).Count() > 0;
 
                     res.Add(new ItemLlistaCategories(
                         actiu,
