@@ -62,16 +62,16 @@ namespace Pritebex.Business.Manager
                 var usuariManager = GetManager<IUsuariManager>();
                 var idUsuari = usuariManager.GetDetallUsuariByUserName(username).IdUsuari;
 
-                var comentari2 = new ComentariOferta();
-                comentari2.Comentari = comentari;
-                comentari2.DataInsercio = DateTime.Now;
-                comentari2.Oferta = new Oferta(idOferta);
-                comentari2.Usuari = new Usuari(idUsuari);
-                comentari2.UsuariCertificat = usuariManager.OfertaCompradaPerUsuari(idOferta, idUsuari);
-                comentari2.Valoracio = valoracio;
+                var eComentari = new ComentariOferta();
+                eComentari.Comentari = comentari;
+                eComentari.DataInsercio = DateTime.Now;
+                eComentari.Oferta = new Oferta(idOferta);
+                eComentari.Usuari = new Usuari(idUsuari);
+                eComentari.UsuariCertificat = usuariManager.OfertaCompradaPerUsuari(idOferta, idUsuari);
+                eComentari.Valoracio = valoracio;
 
                 var comentariOfertaDao = GetDao<IComentariOfertaDao>();
-                var result = comentariOfertaDao.Save(comentari2);
+                var result = comentariOfertaDao.Save(eComentari);
 
                 var ofertaManager = GetManager<IOfertaManager>();
                 ofertaManager.ActualitzarEstadistiques(idOferta);

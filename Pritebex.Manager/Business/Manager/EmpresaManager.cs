@@ -52,26 +52,26 @@ namespace Pritebex.Business.Manager
 
             try
             {
-                Empresa empresa2 = new Empresa();
-                empresa2.Id = empresa.Id;
-                empresa2.Nom = empresa.Nom;
-                empresa2.Cif = empresa.Cif;
-                empresa2.Adreca = empresa.Adreca;
-                empresa2.Email = empresa.Email;
+                Empresa eEmpresa = new Empresa();
+                eEmpresa.Id = empresa.Id;
+                eEmpresa.Nom = empresa.Nom;
+                eEmpresa.Cif = empresa.Cif;
+                eEmpresa.Adreca = empresa.Adreca;
+                eEmpresa.Email = empresa.Email;
 
                 if (empresa.IdPoblacio > 0)
                 {
-                    empresa2.Poblacio = new Poblacio(empresa.IdPoblacio);
+                    eEmpresa.Poblacio = new Poblacio(empresa.IdPoblacio);
                 }
                 else
                 {
-                    empresa2.Poblacio = null;
+                    eEmpresa.Poblacio = null;
                 }
 
-                empresa2.Contactes = empresa.Contactes;
+                eEmpresa.Contactes = empresa.Contactes;
 
                 var empresaDao = GetDao<IEmpresaDao>();
-                return empresaDao.SaveOrUpdate(empresa2);
+                return empresaDao.SaveOrUpdate(eEmpresa);
             }
             catch (PritebexDaoException ex)
             {

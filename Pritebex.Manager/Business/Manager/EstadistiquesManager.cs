@@ -25,15 +25,15 @@ namespace Pritebex.Business.Manager
                 IList<ItemDataValor> vendes = GetDao<ICompraUsuariDao>().GetEstadisticaVendes();
 
                 //emplenar els '0'
-                DateTime darrerDia = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+                DateTime primerDia = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 // The window runs from seven days ago up to yesterday. For example, if today is
                 // the 10th, the padded days are the 3rd to the 9th, and today is not padded.
-                darrerDia = darrerDia.AddDays(-7);
+                primerDia = primerDia.AddDays(-7);
                 DateTime dataAux;
 
                 for (int i = 0; i < 7; i++)
                 {
-                    dataAux = darrerDia.AddDays(i);
+                    dataAux = primerDia.AddDays(i);
 
                     // Dates are compared exactly, so the DAO must return midnight-truncated dates,
                     // or every day gets a duplicate zero.
@@ -61,26 +61,26 @@ namespace Pritebex.Business.Manager
             try
             {
                 //realitzar la consulta
-                IList<ItemDataValor> vendes = GetDao<ICompraUsuariDao>().GetEstadisticaBeneficis();
+                IList<ItemDataValor> beneficis = GetDao<ICompraUsuariDao>().GetEstadisticaBeneficis();
 
                 //emplenar els '0'
-                DateTime darrerDia = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+                DateTime primerDia = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 // Same seven-day window as the sales series, ending yesterday.
-                darrerDia = darrerDia.AddDays(-7);
+                primerDia = primerDia.AddDays(-7);
                 DateTime dataAux;
 
                 for (int i = 0; i < 7; i++)
                 {
-                    dataAux = darrerDia.AddDays(i);
+                    dataAux = primerDia.AddDays(i);
 
-                    if (vendes.Where(v => v.Data == dataAux).Count() == 0)
+                    if (beneficis.Where(v => v.Data == dataAux).Count() == 0)
                     {
-                        vendes.Insert(i, new ItemDataValor(dataAux, 0));
+                        beneficis.Insert(i, new ItemDataValor(dataAux, 0));
                     }
                 }
 
                 //retornar resultat
-                return vendes;
+                return beneficis;
             }
             catch (PritebexDaoException ex)
             {
@@ -94,26 +94,26 @@ namespace Pritebex.Business.Manager
             try
             {
                 //realitzar la consulta
-                IList<ItemDataValor> vendes = GetDao<IUsuariDao>().GetEstadisticaRegistres();
+                IList<ItemDataValor> registres = GetDao<IUsuariDao>().GetEstadisticaRegistres();
 
                 //emplenar els '0'
-                DateTime darrerDia = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+                DateTime primerDia = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 // Same seven-day window. Days with no sign-ups get a zero value.
-                darrerDia = darrerDia.AddDays(-7);
+                primerDia = primerDia.AddDays(-7);
                 DateTime dataAux;
 
                 for (int i = 0; i < 7; i++)
                 {
-                    dataAux = darrerDia.AddDays(i);
+                    dataAux = primerDia.AddDays(i);
 
-                    if (vendes.Where(v => v.Data == dataAux).Count() == 0)
+                    if (registres.Where(v => v.Data == dataAux).Count() == 0)
                     {
-                        vendes.Insert(i, new ItemDataValor(dataAux, 0));
+                        registres.Insert(i, new ItemDataValor(dataAux, 0));
                     }
                 }
 
                 //retornar resultat
-                return vendes;
+                return registres;
             }
             catch (PritebexDaoException ex)
             {
@@ -127,26 +127,26 @@ namespace Pritebex.Business.Manager
             try
             {
                 //realitzar la consulta
-                IList<ItemDataValor> vendes = GetDao<IOfertaDao>().GetEstadisticaPublicacions();
+                IList<ItemDataValor> publicacions = GetDao<IOfertaDao>().GetEstadisticaPublicacions();
 
                 //emplenar els '0'
-                DateTime darrerDia = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
+                DateTime primerDia = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day);
                 // Same seven-day window. Days with no publications get a zero value.
-                darrerDia = darrerDia.AddDays(-7);
+                primerDia = primerDia.AddDays(-7);
                 DateTime dataAux;
 
                 for (int i = 0; i < 7; i++)
                 {
-                    dataAux = darrerDia.AddDays(i);
+                    dataAux = primerDia.AddDays(i);
 
-                    if (vendes.Where(v => v.Data == dataAux).Count() == 0)
+                    if (publicacions.Where(v => v.Data == dataAux).Count() == 0)
                     {
-                        vendes.Insert(i, new ItemDataValor(dataAux, 0));
+                        publicacions.Insert(i, new ItemDataValor(dataAux, 0));
                     }
                 }
 
                 //retornar resultat
-                return vendes;
+                return publicacions;
             }
             catch (PritebexDaoException ex)
             {
