@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System;
 using Pritebex.Common.Models.Browse;
 using Pritebex.Common.Resources;
+using Pritebex.Common.Constants;
 
 namespace Pritebex.Business.Manager
 {
@@ -23,13 +24,13 @@ namespace Pritebex.Business.Manager
             {
                 var parametreDao = GetDao<IParametreDao>();
                 var client = new SmtpClient();
-                var user = parametreDao.GetParamValueByCodi("SMTP_USER");
-                var pass = parametreDao.GetParamValueByCodi("SMTP_PASSWORD");
+                var user = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_SMTP_USER);
+                var pass = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_SMTP_PASSWORD);
                 client.Credentials = new NetworkCredential(user, pass);
-                client.Port = ParseUtils.ParseInt32(parametreDao.GetParamValueByCodi("SMTP_PORT"));
-                client.Host = parametreDao.GetParamValueByCodi("SMTP_SERVER");
-                client.EnableSsl = ParseUtils.ParseBool(parametreDao.GetParamValueByCodi("SMTP_SSL"));
-                client.Timeout = ParseUtils.ParseInt32(parametreDao.GetParamValueByCodi("SMTP_TIMEOUT"));
+                client.Port = ParseUtils.ParseInt32(parametreDao.GetParamValueByCodi(CommonConstants.PARAM_SMTP_PORT));
+                client.Host = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_SMTP_SERVER);
+                client.EnableSsl = ParseUtils.ParseBool(parametreDao.GetParamValueByCodi(CommonConstants.PARAM_SMTP_SSL));
+                client.Timeout = ParseUtils.ParseInt32(parametreDao.GetParamValueByCodi(CommonConstants.PARAM_SMTP_TIMEOUT));
 
                 return client;
             }
@@ -45,8 +46,8 @@ namespace Pritebex.Business.Manager
             try
             {
                 var parametreDao = GetDao<IParametreDao>();
-                var address = parametreDao.GetParamValueByCodi("SMTP_SENDER_ADDRESS");
-                var name = parametreDao.GetParamValueByCodi("SMTP_SENDER_NAME");
+                var address = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_SMTP_SENDER_ADDRESS);
+                var name = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_SMTP_SENDER_NAME);
 
                 return new MailAddress(address, name, Encoding.UTF8);
             }
@@ -73,10 +74,10 @@ namespace Pritebex.Business.Manager
             }
 
             var parametreDao = GetDao<IParametreDao>();
-            var mailOfertesBase = parametreDao.GetParamValueByCodi("MAIL_OFERTES");
+            var mailOfertesBase = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_MAIL_OFERTES);
             var nomCategoria = GetDao<ICategoriaDao>().GetById(idCategoria).Descripcio;
-            mailOfertesBase = mailOfertesBase.Replace("{NOM_CATEGORIA}", nomCategoria);
-            mailOfertesBase = mailOfertesBase.Replace("{LLISTA_OFERTES}", sb.ToString());
+            mailOfertesBase = mailOfertesBase.Replace(CommonConstants.FIELD_NOM_CATEGORIA, nomCategoria);
+            mailOfertesBase = mailOfertesBase.Replace(CommonConstants.FIELD_LLISTA_OFERTES, sb.ToString());
 
             var usuariDao = GetDao<IUsuariDao>();
             var usuarisAEnviar = usuariDao.GetMailUsersByIdCategoria(idCategoria);
@@ -86,7 +87,7 @@ namespace Pritebex.Business.Manager
             foreach (Usuari u in usuarisAEnviar)
             {
                 mailOfertes = mailOfertesBase;
-                mailOfertes = mailOfertes.Replace("{NOM_RECEPTOR}", WebUtility.HtmlEncode(FormatUtils.FormatName(u.Nom, u.Cognom1, u.Cognom2)));
+                mailOfertes = mailOfertes.Replace(CommonConstants.FIELD_NOM_RECEPTOR, WebUtility.HtmlEncode(FormatUtils.FormatName(u.Nom, u.Cognom1, u.Cognom2)));
                 EnqueueMail(u.Email, subject, mailOfertes);
             }
         }
@@ -116,12 +117,12 @@ namespace Pritebex.Business.Manager
             try
             {
                 var parametreDao = GetDao<IParametreDao>();
-                var mailBase = parametreDao.GetParamValueByCodi("MAIL_RECOMANACIO");
+                var mailBase = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_MAIL_RECOMANACIO);
 
-                mailBase = mailBase.Replace("{MISSATGE_OPCIONAL}", WebUtility.HtmlEncode(model.Missatge));
-                mailBase = mailBase.Replace("{NOM_RECEPTOR}", WebUtility.HtmlEncode(model.NomAmic));
-                mailBase = mailBase.Replace("{NOM_RECOMANANT}", WebUtility.HtmlEncode(model.NomPropi));
-                mailBase = mailBase.Replace("{LINK_OFERTA}", linkOferta);
+                mailBase = mailBase.Replace(CommonConstants.FIELD_MISSATGE_OPCIONAL, WebUtility.HtmlEncode(model.Missatge));
+                mailBase = mailBase.Replace(CommonConstants.FIELD_NOM_RECEPTOR, WebUtility.HtmlEncode(model.NomAmic));
+                mailBase = mailBase.Replace(CommonConstants.FIELD_NOM_RECOMANAT, WebUtility.HtmlEncode(model.NomPropi));
+                mailBase = mailBase.Replace(CommonConstants.FIELD_LINK_OFERTA, linkOferta);
 
                 EnqueueMail(model.MailAmic, model.Titol, mailBase);
             }
@@ -144,17 +145,17 @@ namespace Pritebex.Business.Manager
                 MailMessage message;
                 bool sent;
 
-                foreach (var x in correusACarregar)
+                foreach (var correu in correusACarregar)
                 {
                     // Una adreça mal formada falla com un enviament: el correu es queda a la cua i es continua amb el següent
                     try
                     {
-                        recipientAddress = new MailAddress(x.Destinatari);
+                        recipientAddress = new MailAddress(correu.Destinatari);
                         message = new MailMessage(fromAddress, recipientAddress);
-                        message.Body = x.Text;
+                        message.Body = correu.Text;
                         message.BodyEncoding = Encoding.UTF8;
                         message.IsBodyHtml = true;
-                        message.Subject = x.Titol;
+                        message.Subject = correu.Titol;
                         message.SubjectEncoding = Encoding.UTF8;
 
                         smtp.Send(message);
@@ -168,7 +169,7 @@ namespace Pritebex.Business.Manager
 
                     if (sent)
                     {
-                        cuaDao.Delete(x);
+                        cuaDao.Delete(correu);
                     }
                 }
                 smtp.Dispose();
@@ -210,15 +211,15 @@ namespace Pritebex.Business.Manager
         public void EnqueueMailCompraUsuari(int idCompra, string linkOferta)
         {
             var parametreDao = GetDao<IParametreDao>();
-            var mailBase = parametreDao.GetParamValueByCodi("MAIL_COMPRA_USUARI");
+            var mailBase = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_MAIL_COMPRA_USER);
             var compra = GetDao<ICompraUsuariDao>().GetById(idCompra);
 
-            mailBase = mailBase.Replace("{NOM_RECEPTOR}", 
+            mailBase = mailBase.Replace(CommonConstants.FIELD_NOM_RECEPTOR, 
                 WebUtility.HtmlEncode(FormatUtils.FormatNameSurname(compra.Usuari.Nom, compra.Usuari.Cognom1, compra.Usuari.Cognom2)));
-            mailBase = mailBase.Replace("{TITOL_OFERTA}", compra.Oferta.Titol);
-            mailBase = mailBase.Replace("{LINK_OFERTA}", linkOferta);
-            mailBase = mailBase.Replace("{ID_COMPRA}", idCompra.ToString());
-            mailBase = mailBase.Replace("{DATA_COMPRA}", FormatUtils.FormatData(compra.DataCompra));
+            mailBase = mailBase.Replace(CommonConstants.FIELD_TITOL_OFERTA, compra.Oferta.Titol);
+            mailBase = mailBase.Replace(CommonConstants.FIELD_LINK_OFERTA, linkOferta);
+            mailBase = mailBase.Replace(CommonConstants.FIELD_ID_COMPRA, idCompra.ToString());
+            mailBase = mailBase.Replace(CommonConstants.FIELD_DATA_COMPRA, FormatUtils.FormatData(compra.DataCompra));
 
             var usuari = GetDao<IUsuariDao>().GetById(compra.Usuari.Id);
 
@@ -228,16 +229,16 @@ namespace Pritebex.Business.Manager
         public void EnqueueMailCompraEmpresa(int idCompra, string linkOferta)
         {
             var parametreDao = GetDao<IParametreDao>();
-            var mailBase = parametreDao.GetParamValueByCodi("MAIL_COMPRA_EMPRESA");
+            var mailBase = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_MAIL_COMPRA_EMPRESA);
             var compra = GetDao<ICompraUsuariDao>().GetById(idCompra);
 
-            mailBase = mailBase.Replace("{NOM_CONTACTES}", compra.Oferta.Empresa.Contactes);
-            mailBase = mailBase.Replace("{TITOL_OFERTA}", compra.Oferta.Titol);
-            mailBase = mailBase.Replace("{LINK_OFERTA}", linkOferta);
-            mailBase = mailBase.Replace("{NOM_COMPRADOR}", 
+            mailBase = mailBase.Replace(CommonConstants.FIELD_NOM_CONTACTES, compra.Oferta.Empresa.Contactes);
+            mailBase = mailBase.Replace(CommonConstants.FIELD_TITOL_OFERTA, compra.Oferta.Titol);
+            mailBase = mailBase.Replace(CommonConstants.FIELD_LINK_OFERTA, linkOferta);
+            mailBase = mailBase.Replace(CommonConstants.FIELD_NOM_COMPRADOR, 
                 WebUtility.HtmlEncode(FormatUtils.FormatNameSurname(compra.Usuari.Nom, compra.Usuari.Cognom1, compra.Usuari.Cognom2)));
-            mailBase = mailBase.Replace("{DOCUMENT_COMPRADOR}", WebUtility.HtmlEncode(compra.Usuari.Nif));
-            mailBase = mailBase.Replace("{DATA_COMPRA}", FormatUtils.FormatData(compra.DataCompra));
+            mailBase = mailBase.Replace(CommonConstants.FIELD_DOCUMENT_COMPRADOR, WebUtility.HtmlEncode(compra.Usuari.Nif));
+            mailBase = mailBase.Replace(CommonConstants.FIELD_DATA_COMPRA, FormatUtils.FormatData(compra.DataCompra));
             
 
             EnqueueMail(compra.Oferta.Empresa.Email, CommonFields.SubjectNovaCompra, mailBase);
@@ -246,10 +247,10 @@ namespace Pritebex.Business.Manager
         public void EnqueueMailBenvinguda(int idUsuari)
         {
             var parametreDao = GetDao<IParametreDao>();
-            var mailBase = parametreDao.GetParamValueByCodi("MAIL_BENVINGUDA");
+            var mailBase = parametreDao.GetParamValueByCodi(CommonConstants.PARAM_MAIL_BENVINGUDA);
             var usuari = GetDao<IUsuariDao>().GetById(idUsuari);
 
-            mailBase = mailBase.Replace("{NOM_RECEPTOR}", 
+            mailBase = mailBase.Replace(CommonConstants.FIELD_NOM_RECEPTOR, 
                 WebUtility.HtmlEncode(FormatUtils.FormatNameSurname(usuari.Nom, usuari.Cognom1, usuari.Cognom2)));
 
             EnqueueMail(usuari.Email, CommonFields.SubjectBenvinguda, mailBase);

@@ -23,7 +23,7 @@ namespace Pritebex.Business.Manager
             }
             catch (PritebexDaoException ex)
             {
-                logger.Error(string.Format("TaulesBaseManager.GetCategories"), ex);
+                logger.Error("TaulesBaseManager.GetCategories", ex);
                 throw new PritebexBusinessException(ex);
             }
         }
