@@ -37,11 +37,7 @@ namespace Pritebex.Common.Constants
         /// </summary>
         public const string FIELD_MISSATGE_OPCIONAL = "{MISSATGE_OPCIONAL}";
         public const string FIELD_NOM_RECEPTOR = "{NOM_RECEPTOR}";
-        /// <summary>
-        /// The constant name and the placeholder text differ; templates must use the placeholder
-        /// text as written here.
-        /// </summary>
-        public const string FIELD_NOM_RECOMANAT = "{NOM_RECOMANANT}";
+        public const string FIELD_NOM_RECOMANANT = "{NOM_RECOMANANT}";
         public const string FIELD_LINK_OFERTA = "{LINK_OFERTA}";
         public const string FIELD_TITOL_OFERTA = "{TITOL_OFERTA}";
         public const string FIELD_ID_COMPRA = "{ID_COMPRA}";

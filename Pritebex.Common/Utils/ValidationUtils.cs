@@ -31,7 +31,7 @@ namespace Pritebex.Common.Utils
             lastNumber = cif[cif.Length - 1].ToString();
 
             // get cif format: 7-8 number
-            sequence = cif.ToString().Substring(1, cif.Length - 2);
+            sequence = cif.Substring(1, cif.Length - 2);
 
             addPair = addOdd = totalSum = lastDigit = 0;
 

@@ -55,7 +55,7 @@ namespace Pritebex.Data.Dao
             }
         }
 
-        public IList<ItemLlistaUsuaris> ConsultarOfertes(ParamsSearchUsuaris parametres)
+        public IList<ItemLlistaUsuaris> ConsultarUsuaris(ParamsSearchUsuaris parametres)
         {
             try
             {

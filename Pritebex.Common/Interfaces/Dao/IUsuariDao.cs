@@ -15,10 +15,7 @@ namespace Pritebex.Common.Interfaces.Dao
     {
         Usuari GetByUsername(string username);
         Usuari GetByNif(string nif);
-        /// <summary>
-        /// Despite its name, this searches users and returns user list items.
-        /// </summary>
-        IList<ItemLlistaUsuaris> ConsultarOfertes(ParamsSearchUsuaris parametres);
+        IList<ItemLlistaUsuaris> ConsultarUsuaris(ParamsSearchUsuaris parametres);
         DetallUsuari GetDetallUsuari(int idUsuari);
         IList<string> GetAllEmailsFromUsers();
         IList<ItemDataValor> GetEstadisticaRegistres();

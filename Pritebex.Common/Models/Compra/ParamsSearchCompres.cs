@@ -93,64 +93,64 @@ namespace Pritebex.Common.Models.Compra
             // gives 2.
             get
             {
-                int num = 0;
+                int numParametres = 0;
                 if (IdEmpresa > 0)
                 {
-                    num++;
+                    numParametres++;
                 }
                 if (!string.IsNullOrEmpty(Titol))
                 {
-                    num++;
+                    numParametres++;
                 }
                 if (PreuBaseDesDe > 0)
                 {
-                    num++;
+                    numParametres++;
                 }
                 if (PreuBaseFins > 0)
                 {
-                    num++;
+                    numParametres++;
                 }
                 if (PreuVendaDesDe > 0)
                 {
-                    num++;
+                    numParametres++;
                 }
                 if (PreuVendaFins > 0)
                 {
-                    num++;
+                    numParametres++;
                 }
                 // A DateTime that was never set equals DateTime.MinValue, so only supplied dates
                 // count.
                 if (DataIniciDesDe != DateTime.MinValue)
                 {
-                    num++;
+                    numParametres++;
                 }
                 if (DataIniciFins != DateTime.MinValue)
                 {
-                    num++;
+                    numParametres++;
                 }
                 if (DataFiDesDe != DateTime.MinValue)
                 {
-                    num++;
+                    numParametres++;
                 }
                 if (DataFiFins != DateTime.MinValue)
                 {
-                    num++; 
+                    numParametres++; 
                 }
                 if (IdProvincia > 0)
                 {
-                    num++;
+                    numParametres++;
                 }
                 if (IdPoblacio > 0)
                 {
-                    num++;
+                    numParametres++;
                 }
                 // Count() is the LINQ extension. On an array it gives the length, and the whole
                 // array adds at most 1.
                 if (Categories != null && Categories.Count() > 0)
                 {
-                    num++;
+                    numParametres++;
                 }
-                return num;
+                return numParametres;
             }
         }
         

@@ -97,65 +97,65 @@ namespace Pritebex.Common.Models.Oferta
             // gives 2.
             get
             {
-                int num = 0;
+                int numParametres = 0;
                 if (IdEmpresa > 0)
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 if (!String.IsNullOrEmpty(Titol))
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 // A price bound of exactly 0 is treated as unset, so a search "from 0" cannot be
                 // told apart from no bound.
                 if (PreuBaseInit > 0)
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 if (PreuBaseFi > 0)
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 if (PreuVendaInit > 0)
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 if (PreuVendaFi > 0)
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 // new DateTime() is DateTime.MinValue, the value of a date member that was never
                 // set, so any real date counts.
                 if (DataIniciDesDe > new DateTime())
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 if (DataIniciFins > new DateTime())
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 if (DataFiDesDe > new DateTime())
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 if (DataFiFins > new DateTime())
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 if (idProvincia > 0)
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 if (idPoblacio > 0)
                 {
-                    num ++;
+                    numParametres ++;
                 }
                 // The whole array adds at most 1, however many categories it holds.
                 if (idCategories != null && idCategories.Length > 0)
                 {
-                    num ++;
+                    numParametres ++;
                 }
-                return num;
+                return numParametres;
             }   
         }
     }

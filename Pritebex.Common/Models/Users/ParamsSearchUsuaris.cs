@@ -33,17 +33,17 @@ namespace Pritebex.Common.Models.Users
         {
             get
             {
-                int num = 0;
-                if (!string.IsNullOrEmpty(Nom)) { num++; }
-                if (!string.IsNullOrEmpty(Cognom1)) { num++; }
-                if (!string.IsNullOrEmpty(Cognom2)) { num++; }
-                if (!string.IsNullOrEmpty(Nif)) { num++; }
-                if (!string.IsNullOrEmpty(Email)) { num++; }
-                if (IdProvincia > 0) { num++; }
-                if (IdPoblacio > 0) { num++; }
-                if (Interessos != null && Interessos.Length > 0) { num++; }
+                int numParametres = 0;
+                if (!string.IsNullOrEmpty(Nom)) { numParametres++; }
+                if (!string.IsNullOrEmpty(Cognom1)) { numParametres++; }
+                if (!string.IsNullOrEmpty(Cognom2)) { numParametres++; }
+                if (!string.IsNullOrEmpty(Nif)) { numParametres++; }
+                if (!string.IsNullOrEmpty(Email)) { numParametres++; }
+                if (IdProvincia > 0) { numParametres++; }
+                if (IdPoblacio > 0) { numParametres++; }
+                if (Interessos != null && Interessos.Length > 0) { numParametres++; }
 
-                return num;
+                return numParametres;
             }
         }
     }

@@ -121,7 +121,7 @@ namespace Pritebex.Business.Manager
 
                 mailBase = mailBase.Replace(CommonConstants.FIELD_MISSATGE_OPCIONAL, WebUtility.HtmlEncode(model.Missatge));
                 mailBase = mailBase.Replace(CommonConstants.FIELD_NOM_RECEPTOR, WebUtility.HtmlEncode(model.NomAmic));
-                mailBase = mailBase.Replace(CommonConstants.FIELD_NOM_RECOMANAT, WebUtility.HtmlEncode(model.NomPropi));
+                mailBase = mailBase.Replace(CommonConstants.FIELD_NOM_RECOMANANT, WebUtility.HtmlEncode(model.NomPropi));
                 mailBase = mailBase.Replace(CommonConstants.FIELD_LINK_OFERTA, linkOferta);
 
                 EnqueueMail(model.MailAmic, model.Titol, mailBase);

@@ -114,7 +114,7 @@ namespace Pritebex.Business.Manager
             {
                 IUsuariDao dao = GetDao<IUsuariDao>();
 
-                return dao.ConsultarOfertes(parametres);
+                return dao.ConsultarUsuaris(parametres);
             }
             catch (PritebexDaoException ex)
             {
