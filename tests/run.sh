@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build Pritebex.slnx -nologo -v q
-bash 004_PritebexData/sql/crear-bd.sh --de-nou
+bash Pritebex.Data/sql/crear-bd.sh --de-nou
 
 # Serveis WCF a 127.0.0.1:8081 (stubs/iis.sh fa de IIS)
 bash stubs/iis.sh 005_PritebexWCF 8081 > /tmp/pritebex-wcf.log 2>&1 &
