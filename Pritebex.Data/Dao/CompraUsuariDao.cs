@@ -37,23 +37,23 @@ namespace Pritebex.Data.Dao
 
                 // DateTime with zero ticks is the default value of an unset date, so each unset
                 // bound is replaced by the widest limit from QueryUtils.
-                DateTime maxDate = new DateTime(0);
-                if (parametres.DataIniciDesDe.Equals(maxDate))
+                DateTime dataDefault = new DateTime(0);
+                if (parametres.DataIniciDesDe.Equals(dataDefault))
                     query.SetDateTime("dataIniciDesDe", QueryUtils.GetMinDataIniciFiltre());
                 else
                     query.SetDateTime("dataIniciDesDe", parametres.DataIniciDesDe);
 
-                if (parametres.DataIniciFins.Equals(maxDate))
+                if (parametres.DataIniciFins.Equals(dataDefault))
                     query.SetDateTime("dataIniciFins", QueryUtils.GetMaxDataFiFiltre());
                 else
                     query.SetDateTime("dataIniciFins", parametres.DataIniciFins);
 
-                if (parametres.DataFiDesDe.Equals(maxDate))
+                if (parametres.DataFiDesDe.Equals(dataDefault))
                     query.SetDateTime("dataFiDesDe", QueryUtils.GetMinDataIniciFiltre());
                 else
                     query.SetDateTime("dataFiDesDe", parametres.DataFiDesDe);
 
-                if (parametres.DataFiFins.Equals(maxDate))
+                if (parametres.DataFiFins.Equals(dataDefault))
                     query.SetDateTime("dataFiFins", QueryUtils.GetMaxDataFiFiltre());
                 else
                     query.SetDateTime("dataFiFins", parametres.DataFiFins);
@@ -135,10 +135,10 @@ namespace Pritebex.Data.Dao
                 // Truncates to midnight, then goes back seven days: at 15:30 on the 10th the lower
                 // bound becomes 00:00 on the 3rd, so the range covers the whole of that first day
                 // plus today.
-                DateTime uSevenDaysAgo = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddDays(-7);
+                DateTime dataMinima = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddDays(-7);
 
                 IQuery query = this.Session.GetNamedQuery("GetEstadisticaVendes");
-                query.SetDateTime("dataMinima", uSevenDaysAgo);
+                query.SetDateTime("dataMinima", dataMinima);
                 return query.List<ItemDataValor>();
             }
             catch (Exception ex)
@@ -154,10 +154,10 @@ namespace Pritebex.Data.Dao
             {
                 // Uses the same midnight-minus-seven-days lower bound as the sales statistic, so
                 // the two series cover the same days.
-                DateTime uSevenDaysAgo = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddDays(-7);
+                DateTime dataMinima = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day).AddDays(-7);
 
                 IQuery query = this.Session.GetNamedQuery("GetEstadisticaBeneficis");
-                query.SetDateTime("dataMinima", uSevenDaysAgo);
+                query.SetDateTime("dataMinima", dataMinima);
                 return query.List<ItemDataValor>();
             }
             catch (Exception ex)

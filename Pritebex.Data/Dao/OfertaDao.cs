@@ -250,8 +250,7 @@ namespace Pritebex.Data.Dao
 
                 IQuery query = Session.GetNamedQuery("GetEstadisticaPublicacions");
                 query.SetDateTime("dataMinima", dataMinima);
-                IList<ItemDataValor> list = query.List<ItemDataValor>();
-                return list;
+                return query.List<ItemDataValor>();
             }
             catch (Exception e)
             {

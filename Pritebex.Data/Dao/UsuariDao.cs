@@ -136,8 +136,7 @@ namespace Pritebex.Data.Dao
 
                 IQuery query = Session.GetNamedQuery("GetEstadisticaRegistres");
                 query.SetDateTime("dataMinima", dataMinima);
-                IList<ItemDataValor> list = query.List<ItemDataValor>();
-                return list;
+                return query.List<ItemDataValor>();
             }
             catch (Exception e)
             {

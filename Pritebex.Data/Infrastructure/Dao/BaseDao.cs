@@ -99,9 +99,7 @@ namespace Pritebex.Data.Infrastructure.Dao
                 // key is already loaded in this session.
                 Session.Evict(entity);
                 Session.Update(entity);
-                // Double cast through object, because PrimaryKey's type is not known to match TKey
-                // at compile time.
-                return (TKey)(object)entity.PrimaryKey;
+                return (TKey)entity.PrimaryKey;
             }
             catch (Exception e)
             {
