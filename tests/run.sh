@@ -7,7 +7,7 @@ dotnet build Pritebex.slnx -nologo -v q
 bash Pritebex.Data/sql/crear-bd.sh --de-nou
 
 # Serveis WCF a 127.0.0.1:8081 (stubs/iis.sh fa de IIS)
-bash stubs/iis.sh 005_PritebexWCF 8081 > /tmp/pritebex-wcf.log 2>&1 &
+bash stubs/iis.sh Pritebex.WCF 8081 > /tmp/pritebex-wcf.log 2>&1 &
 trap 'kill $(jobs -p) 2>/dev/null || true' EXIT
 esperar() {
     for _ in $(seq 120); do
