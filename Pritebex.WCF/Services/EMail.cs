@@ -57,7 +57,7 @@ namespace Pritebex.WCF.Services
                     var emailsUsuaris = usuariManager.GetAllEmailsFromUsers();
                     // This reuses EnqueueMultirecipientMail, so each address becomes a separate
                     // queue entry with the same title and body.
-                    EnqueueMultirecipientMail(emailsUsuaris.ToArray<string>(), titol, message);
+                    EnqueueMultirecipientMail(emailsUsuaris.ToArray(), titol, message);
                 }
 
                 if (allEmpreses)
@@ -65,7 +65,7 @@ namespace Pritebex.WCF.Services
                     IEmpresaManager empresaManager = GetManager<IEmpresaManager>();
 
                     var emailsEmpreses = empresaManager.GetAllEmailsFromEmpreses();
-                    EnqueueMultirecipientMail(emailsEmpreses.ToArray<string>(), titol, message);
+                    EnqueueMultirecipientMail(emailsEmpreses.ToArray(), titol, message);
                 }
             }
             catch (PritebexBusinessException ex)
