@@ -24,7 +24,7 @@ rm -rf /tmp/pritebex-correus
 PYTHONPATH=tests/Pritebex.Tests/Web /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c correus.Correus /tmp/pritebex-correus correu.prova > /tmp/pritebex-smtp.log 2>&1 &
 for _ in $(seq 30); do (: < /dev/tcp/127.0.0.1/2525) 2>/dev/null && break; sleep 1; done
 # Lloc web a 127.0.0.1:8082
-bash stubs/iis.sh 006_PritebexWeb 8082 > /tmp/pritebex-web.log 2>&1 &
+bash stubs/iis.sh Pritebex.Web 8082 > /tmp/pritebex-web.log 2>&1 &
 esperar http://127.0.0.1:8082/Account/LogOn
 
 # Pantalla virtual per al programa d'administració
