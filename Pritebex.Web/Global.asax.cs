@@ -22,7 +22,7 @@ namespace Pritebex.Web
     {
         #region Attributes
 
-        private static IWindsorContainer controllers;
+        private static IWindsorContainer container;
         private static System.Threading.Timer timerProcessMail = null;
         private static System.Threading.Timer timerProcessOfertes = null;    
         private static DateTime diaCorreuOfertes = DateTime.MinValue;
@@ -33,11 +33,11 @@ namespace Pritebex.Web
 
         private static void InitControllerContainer()
         {
-            controllers = new WindsorContainer();
-            controllers.Install(new ControllersInstaller());
-            controllers.Install(new LoggerInstaller());
+            container = new WindsorContainer();
+            container.Install(new ControllersInstaller());
+            container.Install(new LoggerInstaller());
 
-            IControllerFactory factory = new WindsorControllerFactory(controllers.Kernel);
+            IControllerFactory factory = new WindsorControllerFactory(container.Kernel);
             ControllerBuilder.Current.SetControllerFactory(factory);
         }
 
@@ -152,7 +152,7 @@ namespace Pritebex.Web
         /// </summary>
         private void DisposeControllerContainer()
         {
-            controllers.Dispose();
+            container.Dispose();
         }
         #endregion
         #region context static
